@@ -1,0 +1,20 @@
+using UnityEngine;
+
+/// <summary>
+/// Only stores the level. ApplyEffect leaves the plant unchanged.
+/// </summary>
+public class BondBs : MonoBehaviour, IBondEffect
+{
+    public string bondName = "冰霜";
+    public int bondLevel;
+
+    public void SetBondLevel(int level)
+    {
+        bondLevel = level;
+        // Do not automatically apply the effect here
+    }
+
+    public void ApplyEffect(GameObject plant)
+    {
+    }
+}

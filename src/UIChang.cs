@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// Disables PlantingSystem on this object while any listed UI element is active, and enables it
+/// again once none are.
+/// </summary>
+public class UIChang : MonoBehaviour
+{
+    public List<GameObject> uiElements;
+
+    private PlantingSystem panelManager;
+
+    void Start()
+    {
+        panelManager = GetComponent<PlantingSystem>();
+    }
+
+    void Update()
+    {
+        CheckUIStatus();
+    }
+
+    private void CheckUIStatus()
+    {
+        bool anyUIActive = false;
+
+        // A null or destroyed entry in uiElements throws here every frame.
+        foreach (var uiElement in uiElements)
+        {
+            if (uiElement.activeSelf)
+            {
+                anyUIActive = true;
+                break;
+            }
+        }
+
+        // Runs every frame, so anything else that toggles PlantingSystem.enabled is overridden on
+        // the next Update.
+        if (anyUIActive)
+        {
+            DisablePanelManager();
+        }
+        else
+        {
+            EnablePanelManager();
+        }
+    }
+
+    private void DisablePanelManager()
+    {
+        if (panelManager != null)
+        {
+            panelManager.enabled = false;
+        }
+    }
+
+    private void EnablePanelManager()
+    {
+        if (panelManager != null)
+        {
+            panelManager.enabled = true;
+        }
+    }
+}
