@@ -92,7 +92,7 @@ public class BondDisplaySystem : MonoBehaviour
     private void UpdateBondDisplay(Plantsx plant, bool isPlacing)
     {
         string plantCode = plant.GetPlantCode(); // 获取植物的标识
-        string[] bonds = plant.GetBonds(); // 获取该植物的所有羁绊
+        string[] bonds = plant.GetBonds().ToArray(); // 获取该植物的所有羁绊
 
         foreach (string bond in bonds)
         {

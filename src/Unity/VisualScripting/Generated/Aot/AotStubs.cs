@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// that scripted graphs reach through reflection.
     /// </summary>
     [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Marked on its own so the method body, and the generic types it names, survive stripping
