@@ -121,7 +121,7 @@ public static partial class BattleScene
         spawner.endOfWaveUI = Panel("EndOfWave", canvas, false);
         spawner.waves = new List<WaveData>
         {
-            Wave("1-1", 2, (prefabs["Zombie"], 2)),
+            Wave("1-1", 2, (prefabs["Zombie"], 1), (prefabs["BucketZombie"], 1)),
             Wave("1-2", 2, (prefabs["Zombie"], 1), (prefabs["BucketZombie"], 1)),
             Wave("1-3", 2, (prefabs["Zombie"], 2), (prefabs["BucketZombie"], 1)),
         };

@@ -877,7 +877,7 @@ public class ZombieSpawner : MonoBehaviour
             waveNumberText.text = "阶段: " + currentWave.waveName; // 加载当前波次的UI
             if (waveStartHint != null)
             {
-                Text hintText = waveStartHint.GetComponentInChildren<Text>();
+                Text hintText = waveStartHint.GetComponentInChildren<Text>(true);
                 if (hintText != null)
                 {
                     hintText.text = currentWave.waveName; // 设置提示文本内容为波次名称

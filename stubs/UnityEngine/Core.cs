@@ -115,7 +115,7 @@ namespace UnityEngine
         public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
         public Component GetComponent(Type type) => components.FirstOrDefault(type.IsInstanceOfType);
         public T[] GetComponents<T>() => components.OfType<T>().ToArray();
-        public T GetComponentInChildren<T>() => GetComponentsInChildren<T>().FirstOrDefault();
+        public T GetComponentInChildren<T>(bool includeInactive = false) => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
 
         public T[] GetComponentsInChildren<T>(bool includeInactive = false)
         {
@@ -170,7 +170,7 @@ namespace UnityEngine
         public T GetComponent<T>() => gameObjectRef.GetComponent<T>();
         public Component GetComponent(Type type) => gameObjectRef.GetComponent(type);
         public T[] GetComponents<T>() => gameObjectRef.GetComponents<T>();
-        public T GetComponentInChildren<T>() => gameObjectRef.GetComponentInChildren<T>();
+        public T GetComponentInChildren<T>(bool includeInactive = false) => gameObjectRef.GetComponentInChildren<T>(includeInactive);
         public T[] GetComponentsInChildren<T>(bool includeInactive = false) => gameObjectRef.GetComponentsInChildren<T>(includeInactive);
         public T GetComponentInParent<T>() => gameObjectRef.GetComponentInParent<T>();
     }

@@ -1,0 +1,121 @@
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class BattleTests
+{
+    static ZombieHealth FirstZombie() => Game.All<ZombieHealth>().OrderBy(z => z.transform.position.x).First();
+
+    [Fact]
+    public void ThreeEqualPlantsMergeIntoTheNextStar()
+    {
+        Game.Battle();
+        for (int i = 0; i < 3; i++) Game.Buy("Nut");
+        Game.Run("wait 1");
+        var bench = Game.Find("SjplantManager").GetComponentsInChildren<Plantsx>();
+        Assert.Equal(new[] { "Nut_2" }, bench.Select(p => p.plantname));
+        Assert.Equal(30 - 3 * 6, SunValueManager.Instance.totalValue);
+    }
+
+    [Fact]
+    public void PlantsAreDraggedBetweenBenchAndField()
+    {
+        Game.Battle();
+        Game.Buy("Pea");
+        Game.Drag(-5, BattleScene.BenchY, -4, 1);
+        Assert.NotNull(Game.PlantIn("Field/Slot2-2"));
+        Assert.Null(Game.PlantIn("SjplantManager"));
+        Assert.True(Game.Get<PlantAttack>("Field/Slot2-2/Pea_1(Clone)").enabled);
+        Game.Drag(-4, 1, -2, BattleScene.BenchY);
+        Assert.NotNull(Game.PlantIn("SjplantManager/Bench4"));
+        Assert.False(Game.Get<PlantAttack>("SjplantManager/Bench4/Pea_1(Clone)").enabled);
+    }
+
+    [Fact]
+    public void PlantOnTheFieldShootsTheZombieInItsRow()
+    {
+        Game.Battle();
+        Game.Buy("Pea");
+        Game.Drag(-5, BattleScene.BenchY, -5, 1);
+        Game.Run("wait 20");
+        var zombie = FirstZombie();
+        Assert.Equal(1f, zombie.transform.position.y);
+        Assert.InRange(zombie.currentHealth, 1, 269);
+        Assert.Contains(Game.Find("PopupCanvas").GetComponentsInChildren<Text>(true), t => t.text == "10");
+    }
+
+    [Fact]
+    public void WavesStartAfterTenSecondsWithTheirTextAndHint()
+    {
+        Game.Battle();
+        Game.Run("wait 9.5");
+        Assert.Equal("", Game.Text("Canvas/Wave"));
+        Game.Run("wait 1");
+        Assert.Equal("阶段: 1-1", Game.Text("Canvas/Wave"));
+        Assert.Equal("1-1", Game.Text("Canvas/WaveHint/Text"));
+        Game.Run("wait 2");
+        Assert.False(Game.Find("Canvas/WaveHint").activeSelf);
+        Game.Run("wait 2");
+        Assert.Single(Game.All<ZombieHealth>());
+    }
+
+    [Fact]
+    public void ZombiesWalkTheirRowAndBiteThePlantInTheWay()
+    {
+        Game.Battle();
+        Game.Buy("Nut");
+        Game.Drag(-5, BattleScene.BenchY, -5, 1);
+        Game.Run("wait 15");
+        var zombie = FirstZombie();
+        float x = zombie.transform.position.x;
+        Game.Run("wait 5");
+        Assert.True(zombie.transform.position.x < x - 3);
+        Game.Run("wait 12");
+        Assert.True(Game.Get<PlantHealth>("Field/Slot2-1/Nut_1(Clone)").currentHealth < 400);
+    }
+
+    [Fact]
+    public void BittenPlantDiesAndLeavesItsSlot()
+    {
+        Game.Battle();
+        Game.Buy("Nut");
+        Game.Drag(-5, BattleScene.BenchY, -5, 1);
+        Game.Run("wait 40");
+        var plant = Game.Get<PlantHealth>("Field/Slot2-1/Nut_1(Clone)");
+        Assert.InRange(plant.currentHealth, 1, 399);
+        Game.Run("wait 10");
+        Assert.Null(Game.PlantIn("Field/Slot2-1"));
+    }
+
+    [Fact]
+    public void ArmourTakesTheHitsFirstThenHealthUntilTheZombieDiesAndFades()
+    {
+        Game.Battle();
+        Game.Run("wait 17");
+        var zombie = Game.All<ZombieHealth>().Single(z => z.headArmor != null);
+        zombie.TakeDamage(150);
+        Assert.Equal(50, zombie.headArmor.durability);
+        Assert.Equal(270, zombie.currentHealth);
+        zombie.TakeDamage(60);
+        Game.Run("wait 0.2");
+        Assert.Equal(210, zombie.currentHealth);
+        Assert.True(zombie.headArmor == null);
+        zombie.TakeDamage(130);
+        Assert.False(zombie.GetComponent<Collider2D>().enabled);
+        Game.Run("wait 5");
+        Assert.True(zombie == null);
+    }
+
+    [Fact]
+    public void ZombieThatGetsThroughShowsTheLosePanel()
+    {
+        Game.Battle();
+        Game.Run("wait 30");
+        Assert.False(Game.Find("Canvas/Lose").activeSelf);
+        Game.Run("wait 8");
+        Assert.True(Game.Find("Canvas/Lose").activeSelf);
+        Game.Run("press Canvas/Lose/Close");
+        Assert.False(Game.Find("Canvas/Lose").activeSelf);
+    }
+}

@@ -1,0 +1,46 @@
+using System.IO;
+using System.Linq;
+using UnityEngine;
+
+/// <summary>Drives the start's own scenes and host, as a player would, and reads back what happened.</summary>
+static class Game
+{
+    public static StringWriter Log;
+
+    public static void Start()
+    {
+        Time.timeScale = 1;
+        Log = new StringWriter();
+        System.Console.SetOut(Log);
+        Player.Start();
+        Player.Run("seed 0");
+    }
+
+    /// <summary>From the menu into the battle scene.</summary>
+    public static void Battle()
+    {
+        Start();
+        Run("press Canvas/Start", "wait 1.2");
+    }
+
+    public static void Run(params string[] commands)
+    {
+        foreach (var c in commands) Player.Run(c);
+    }
+
+    public static GameObject Find(string path) => Host.Find(path);
+    public static T Get<T>(string path) => Find(path).GetComponent<T>();
+    public static string Text(string path) => Get<UnityEngine.UI.Text>(path).text;
+    public static T[] All<T>() where T : Object => Object.FindObjectsOfType<T>();
+    public static GameObject PlantIn(string slot) => Find(slot).GetComponentsInChildren<Plantsx>().Select(p => p.gameObject).FirstOrDefault();
+
+    /// <summary>Clicks the first offered card of that kind ("Pea", "Nut", ...).</summary>
+    public static void Buy(string kind)
+    {
+        var card = All<SuijiCard>().First(c => c.name.StartsWith(kind + "Card"));
+        Run($"click {card.transform.position.x} {card.transform.position.y}");
+    }
+
+    /// <summary>Drags with the mouse from one world point to another.</summary>
+    public static void Drag(float x0, float y0, float x1, float y1) => Run($"down {x0} {y0}", $"move {x1} {y1}", $"up {x1} {y1}");
+}
