@@ -19,6 +19,10 @@ public static partial class BattleScene
         p["DamagePopup"] = popup;
 
         p["Pea"] = Projectile("Pea", 6f);
+        MakeSunPrefabs(p);
+        p["SilverCoin"] = Prefab("SilverCoin");
+        Sprite(p["SilverCoin"], "silver-coin", "Sun");
+        Add<Coin>(p["SilverCoin"]).value = 100;
 
         var shooter = new RuntimeAnimatorController("Shooter");
         shooter.AddState("Shoot", 0.5f, whileBool: "Shoot", speedParameter: "Speed").Event(0.3f, nameof(PlantAttack.OnShootAnimationComplete));
@@ -30,9 +34,13 @@ public static partial class BattleScene
             p[pea.name] = pea;
             var nut = Plant($"Nut_{star}", "3001", 1, star, 400 * star, 0, "肉盾");
             p[nut.name] = nut;
+            var marigold = Plant($"Marigold_{star}", "4001", 2, star, 100 * star, 5 * star, "金光", "金钱");
+            Marigold(marigold, p);
+            p[marigold.name] = marigold;
         }
         p["PeaCard"] = Card("PeaCard", 0);
         p["NutCard"] = Card("NutCard", 1);
+        p["MarigoldCard"] = Card("MarigoldCard", 2);
 
         var walker = new RuntimeAnimatorController("Zombie");
         walker.AddState("Die", 1f, whileBool: "Die")

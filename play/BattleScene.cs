@@ -53,9 +53,9 @@ public static partial class BattleScene
         var bench = Obj("SjplantManager");
         var benchManager = Add<SjplantManager>(bench);
         benchManager.plantPositions = Enumerable.Range(1, 8).Select(i => Slot("Bench" + i, bench.transform, -6 + i, BenchY, "Plant-0", true)).ToArray();
-        Set(benchManager, "oneStarPlantPrefabs", new List<GameObject> { prefabs["Pea_1"], prefabs["Nut_1"] });
-        Set(benchManager, "twoStarPlantPrefabs", new List<GameObject> { prefabs["Pea_2"], prefabs["Nut_2"] });
-        Set(benchManager, "threeStarPlantPrefabs", new List<GameObject> { prefabs["Pea_3"], prefabs["Nut_3"] });
+        Set(benchManager, "oneStarPlantPrefabs", new List<GameObject> { prefabs["Pea_1"], prefabs["Nut_1"], prefabs["Marigold_1"] });
+        Set(benchManager, "twoStarPlantPrefabs", new List<GameObject> { prefabs["Pea_2"], prefabs["Nut_2"], prefabs["Marigold_2"] });
+        Set(benchManager, "threeStarPlantPrefabs", new List<GameObject> { prefabs["Pea_3"], prefabs["Nut_3"], prefabs["Marigold_3"] });
 
         var field = Obj("Field");
         var slots = new List<Transform>();
@@ -98,6 +98,8 @@ public static partial class BattleScene
         BuildBonds();
         BuildPopups(prefabs);
         BuildOffers(prefabs, sun);
+        BuildSun(prefabs, sun, planting);
+        BuildMoney();
     }
 
     static Transform Slot(string name, Transform parent, float x, float y, string layer, bool bench)
@@ -173,6 +175,13 @@ public static partial class BattleScene
         return badge;
     }
 
+    static void BuildMoney()
+    {
+        var money = Add<MoneyManager>(Obj("MoneyManager"));
+        money.moneyText = Label("Money", canvas, "0", -6.8f, 4.5f);
+        money.prefabList = new List<GameObject>();
+    }
+
     static void BuildPopups(Dictionary<string, GameObject> prefabs)
     {
         var popupCanvas = Obj("PopupCanvas");
@@ -186,11 +195,11 @@ public static partial class BattleScene
         var offers = Add<PlantsJ>(Obj("PlantsJ"));
         for (int i = 1; i <= 5; i++) Obj($"I({i})", offers.transform, i, OffersY);
         offers.sunValueManager = sun;
-        offers.prefabList1f = new List<GameObject> { prefabs["PeaCard"], prefabs["NutCard"] };
-        offers.prefabList2f = new List<GameObject> { prefabs["PeaCard"], prefabs["NutCard"] };
-        offers.prefabList3f = new List<GameObject> { prefabs["PeaCard"], prefabs["NutCard"] };
-        offers.prefabList4f = new List<GameObject> { prefabs["PeaCard"], prefabs["NutCard"] };
-        offers.prefabList5f = new List<GameObject> { prefabs["PeaCard"], prefabs["NutCard"] };
+        offers.prefabList1f = new List<GameObject> { prefabs["PeaCard"], prefabs["NutCard"], prefabs["MarigoldCard"] };
+        offers.prefabList2f = new List<GameObject> { prefabs["PeaCard"], prefabs["NutCard"], prefabs["MarigoldCard"] };
+        offers.prefabList3f = new List<GameObject> { prefabs["PeaCard"], prefabs["NutCard"], prefabs["MarigoldCard"] };
+        offers.prefabList4f = new List<GameObject> { prefabs["PeaCard"], prefabs["NutCard"], prefabs["MarigoldCard"] };
+        offers.prefabList5f = new List<GameObject> { prefabs["PeaCard"], prefabs["NutCard"], prefabs["MarigoldCard"] };
         Button("Reroll", canvas, x: 6, y: OffersY).onClick.AddPersistentListener(offers, nameof(PlantsJ.OnButtonClick));
     }
 }

@@ -363,6 +363,10 @@ public class SunValueManager : MonoBehaviour
             {
                 currentLevel = experienceThresholds.Length; // 防止等级超出经验阈值数组范围
             }
+            if (PlantingSystem.Instance != null)
+            {
+                PlantingSystem.Instance.OnSunValueLevelChanged();
+            }
         }
         UpdateExperienceText();
         levelText.text = $"{currentLevel}";

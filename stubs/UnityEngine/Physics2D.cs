@@ -138,7 +138,7 @@ namespace UnityEngine
 
     public static class Physics2D
     {
-        internal const int AllLayers = -1;
+        internal const int AllLayers = -1, DefaultRaycastLayers = ~(1 << LayerMask.IgnoreRaycast);
         static HashSet<(Collider2D, Collider2D)> contacts = new HashSet<(Collider2D, Collider2D)>();
 
         static IEnumerable<Collider2D> Colliders(int layerMask) =>
@@ -167,7 +167,7 @@ namespace UnityEngine
         public static Collider2D[] OverlapBoxAll(Vector2 point, Vector2 size, float angle)
         {
             Vector2 h = new Vector2(Math.Abs(size.x) / 2, Math.Abs(size.y) / 2);
-            return Colliders(AllLayers).Where(c =>
+            return Colliders(DefaultRaycastLayers).Where(c =>
             {
                 Vector2 d = c.Center - point, e = c.HalfExtents;
                 return Math.Abs(d.x) <= h.x + e.x && Math.Abs(d.y) <= h.y + e.y;

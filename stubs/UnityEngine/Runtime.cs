@@ -112,7 +112,7 @@ namespace UnityEngine
         /// <summary>OnMouseEnter/Exit/Down/Up for the collider under the mouse; the one created last wins.</summary>
         internal static void SendMouseEvents()
         {
-            var under = Physics2D.CollidersAt(mousePositionValue, Physics2D.AllLayers & ~(1 << LayerMask.IgnoreRaycast))
+            var under = Physics2D.CollidersAt(mousePositionValue, Physics2D.DefaultRaycastLayers)
                 .OrderByDescending(c => c.id).FirstOrDefault()?.gameObject;
             if (under != hovered)
             {

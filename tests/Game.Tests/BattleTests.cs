@@ -7,6 +7,15 @@ public class BattleTests
 {
     static ZombieHealth FirstZombie() => Game.All<ZombieHealth>().OrderBy(z => z.transform.position.x).First();
 
+    /// <summary>Waits for the first zombie, then drags the first bench plant into the first slot of its row.</summary>
+    static int PlantInFrontOfFirstZombie()
+    {
+        Game.Run("wait 14");
+        int row = FirstZombie().GetComponent<Zombie>().pos_row;
+        Game.Drag(-5, BattleScene.BenchY, -5, BattleScene.RowY(row));
+        return row;
+    }
+
     [Fact]
     public void ThreeEqualPlantsMergeIntoTheNextStar()
     {
@@ -37,10 +46,10 @@ public class BattleTests
     {
         Game.Battle();
         Game.Buy("Pea");
-        Game.Drag(-5, BattleScene.BenchY, -5, 1);
-        Game.Run("wait 20");
+        int row = PlantInFrontOfFirstZombie();
+        Game.Run("wait 7");
         var zombie = FirstZombie();
-        Assert.Equal(1f, zombie.transform.position.y);
+        Assert.Equal(BattleScene.RowY(row), zombie.transform.position.y);
         Assert.InRange(zombie.currentHealth, 1, 269);
         Assert.Contains(Game.Find("PopupCanvas").GetComponentsInChildren<Text>(true), t => t.text == "10");
     }
@@ -65,14 +74,13 @@ public class BattleTests
     {
         Game.Battle();
         Game.Buy("Nut");
-        Game.Drag(-5, BattleScene.BenchY, -5, 1);
-        Game.Run("wait 15");
+        int row = PlantInFrontOfFirstZombie();
         var zombie = FirstZombie();
         float x = zombie.transform.position.x;
         Game.Run("wait 5");
         Assert.True(zombie.transform.position.x < x - 3);
-        Game.Run("wait 12");
-        Assert.True(Game.Get<PlantHealth>("Field/Slot2-1/Nut_1(Clone)").currentHealth < 400);
+        Game.Run("wait 13");
+        Assert.True(Game.PlantIn($"Field/Slot{row}-1").GetComponent<PlantHealth>().currentHealth < 400);
     }
 
     [Fact]
@@ -80,12 +88,12 @@ public class BattleTests
     {
         Game.Battle();
         Game.Buy("Nut");
-        Game.Drag(-5, BattleScene.BenchY, -5, 1);
-        Game.Run("wait 40");
-        var plant = Game.Get<PlantHealth>("Field/Slot2-1/Nut_1(Clone)");
+        int row = PlantInFrontOfFirstZombie();
+        Game.Run("wait 26");
+        var plant = Game.PlantIn($"Field/Slot{row}-1").GetComponent<PlantHealth>();
         Assert.InRange(plant.currentHealth, 1, 399);
         Game.Run("wait 10");
-        Assert.Null(Game.PlantIn("Field/Slot2-1"));
+        Assert.Null(Game.PlantIn($"Field/Slot{row}-1"));
     }
 
     [Fact]
