@@ -20,6 +20,7 @@ public static partial class BattleScene
 
         p["Pea"] = Projectile("Pea", 6f);
         MakeSunPrefabs(p);
+        MakeItemPrefabs(p);
         p["SilverCoin"] = Prefab("SilverCoin");
         Sprite(p["SilverCoin"], "silver-coin", "Sun");
         Add<Coin>(p["SilverCoin"]).value = 100;

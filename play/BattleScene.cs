@@ -99,6 +99,7 @@ public static partial class BattleScene
         BuildPopups(prefabs);
         BuildOffers(prefabs, sun);
         BuildSun(prefabs, sun, planting);
+        BuildTooltips();
         BuildMoney();
     }
 
@@ -125,15 +126,20 @@ public static partial class BattleScene
         {
             Wave("1-1", 2, (prefabs["Zombie"], 1), (prefabs["BucketZombie"], 1)),
             Wave("1-2", 2, (prefabs["Zombie"], 1), (prefabs["BucketZombie"], 1)),
-            Wave("1-3", 2, (prefabs["Zombie"], 2), (prefabs["BucketZombie"], 1)),
+            Wave("1-3", 2, (prefabs["Zombie"], 2)),
+            Wave("1-4", 2, (prefabs["BucketZombie"], 1)),
         };
+        spawner.waves[0].showEndOfWaveUI = true;
+        spawner.isEndless = true;
+        BuildShop(prefabs, spawner);
+        BuildEnhancements(spawner.endOfWaveUI);
     }
 
     static WaveData Wave(string name, float interval, params (GameObject prefab, int count)[] zombies) => new WaveData
     {
         waveName = name,
         spawnInterval = interval,
-        waveDuration = 60,
+        waveDuration = 12,
         hintDuration = 2,
         prefabsToSpawn = zombies.Select(z => new WaveData.WavePrefab { prefab = z.prefab, count = z.count }).ToList(),
     };

@@ -45,10 +45,12 @@ namespace UnityEngine
         internal Vector2 Center => transform.TransformPoint(offset);
         internal Vector3 Scale => transform.lossyScale;
         internal abstract Vector2 HalfExtents { get; }
+        /// <summary>Empty while the collider is off, as the engine reports it.</summary>
         public Bounds bounds
         {
             get
             {
+                if (!Live) return default;
                 Vector2 h = HalfExtents, c = Center;
                 return new Bounds(new Vector3(c.x, c.y, transform.position.z), new Vector3(h.x * 2, h.y * 2, 0));
             }
