@@ -18,30 +18,13 @@ public static partial class BattleScene
         Add<DamagePopup>(popup).textComponent = Add<Text>(popup);
         p["DamagePopup"] = popup;
 
-        p["Pea"] = Projectile("Pea", 6f);
         MakeSunPrefabs(p);
-        MakeItemPrefabs(p);
         p["SilverCoin"] = Prefab("SilverCoin");
         Sprite(p["SilverCoin"], "silver-coin", "Sun");
         Add<Coin>(p["SilverCoin"]).value = 100;
-
-        var shooter = new RuntimeAnimatorController("Shooter");
-        shooter.AddState("Shoot", 0.5f, whileBool: "Shoot", speedParameter: "Speed").Event(0.3f, nameof(PlantAttack.OnShootAnimationComplete));
-        shooter.AddState("Idle", 1f);
-        for (int star = 1; star <= 3; star++)
-        {
-            var pea = Plant($"Pea_{star}", "1001", 0, star, 100 * star, 10 * star, "射手", "绿叶");
-            Shooter(pea, shooter, p["Pea"]);
-            p[pea.name] = pea;
-            var nut = Plant($"Nut_{star}", "3001", 1, star, 400 * star, 0, "肉盾");
-            p[nut.name] = nut;
-            var marigold = Plant($"Marigold_{star}", "4001", 2, star, 100 * star, 5 * star, "金光", "金钱");
-            Marigold(marigold, p);
-            p[marigold.name] = marigold;
-        }
-        p["PeaCard"] = Card("PeaCard", 0);
-        p["NutCard"] = Card("NutCard", 1);
-        p["MarigoldCard"] = Card("MarigoldCard", 2);
+        MakeProjectiles(p);
+        MakePlants(p);
+        MakeItemPrefabs(p);
 
         var walker = new RuntimeAnimatorController("Zombie");
         walker.AddState("Die", 1f, whileBool: "Die")
@@ -56,13 +39,13 @@ public static partial class BattleScene
         return p;
     }
 
-    static GameObject Projectile(string name, float speed)
+    static GameObject Projectile(string name, float speed, ZombieEffect effect = ZombieEffect.None)
     {
         var go = Prefab(name);
         Sprite(go, name.ToLowerInvariant(), "Bullet");
         Add<Rigidbody2D>(go);
         Add<CircleCollider2D>(go, c => { c.radius = 0.15f; c.isTrigger = true; });
-        Add<Projectile>(go, s => { s.speed = speed; s.code = name; s.hitSound1 = Sound("splat1"); s.hitSound2 = Sound("splat2"); });
+        Add<Projectile>(go, s => { s.speed = speed; s.code = name; s.hitSound1 = Sound("splat1"); s.hitSound2 = Sound("splat2"); s.zombieEffect = effect; });
         return go;
     }
 
@@ -89,7 +72,7 @@ public static partial class BattleScene
         return go;
     }
 
-    static void Shooter(GameObject plant, RuntimeAnimatorController controller, GameObject projectile)
+    static PlantAttack Shooter(GameObject plant, RuntimeAnimatorController controller, GameObject projectile)
     {
         Animate(plant, controller);
         var attack = Add<PlantAttack>(plant, a =>
@@ -102,6 +85,7 @@ public static partial class BattleScene
         });
         plant.GetComponent<EquipmentManager>().plantAttack = attack;
         Set(plant.GetComponent<SyncSortingLayers>(), "componentsToToggle", new List<Behaviour> { attack });
+        return attack;
     }
 
     static GameObject Card(string name, int plantIndex)

@@ -53,9 +53,9 @@ public static partial class BattleScene
         var bench = Obj("SjplantManager");
         var benchManager = Add<SjplantManager>(bench);
         benchManager.plantPositions = Enumerable.Range(1, 8).Select(i => Slot("Bench" + i, bench.transform, -6 + i, BenchY, "Plant-0", true)).ToArray();
-        Set(benchManager, "oneStarPlantPrefabs", new List<GameObject> { prefabs["Pea_1"], prefabs["Nut_1"], prefabs["Marigold_1"] });
-        Set(benchManager, "twoStarPlantPrefabs", new List<GameObject> { prefabs["Pea_2"], prefabs["Nut_2"], prefabs["Marigold_2"] });
-        Set(benchManager, "threeStarPlantPrefabs", new List<GameObject> { prefabs["Pea_3"], prefabs["Nut_3"], prefabs["Marigold_3"] });
+        Set(benchManager, "oneStarPlantPrefabs", Kinds.Select(k => prefabs[k.kind + "_1"]).ToList());
+        Set(benchManager, "twoStarPlantPrefabs", Kinds.Select(k => prefabs[k.kind + "_2"]).ToList());
+        Set(benchManager, "threeStarPlantPrefabs", Kinds.Select(k => prefabs[k.kind + "_3"]).ToList());
 
         var field = Obj("Field");
         var slots = new List<Transform>();
@@ -201,11 +201,12 @@ public static partial class BattleScene
         var offers = Add<PlantsJ>(Obj("PlantsJ"));
         for (int i = 1; i <= 5; i++) Obj($"I({i})", offers.transform, i, OffersY);
         offers.sunValueManager = sun;
-        offers.prefabList1f = new List<GameObject> { prefabs["PeaCard"], prefabs["NutCard"], prefabs["MarigoldCard"] };
-        offers.prefabList2f = new List<GameObject> { prefabs["PeaCard"], prefabs["NutCard"], prefabs["MarigoldCard"] };
-        offers.prefabList3f = new List<GameObject> { prefabs["PeaCard"], prefabs["NutCard"], prefabs["MarigoldCard"] };
-        offers.prefabList4f = new List<GameObject> { prefabs["PeaCard"], prefabs["NutCard"], prefabs["MarigoldCard"] };
-        offers.prefabList5f = new List<GameObject> { prefabs["PeaCard"], prefabs["NutCard"], prefabs["MarigoldCard"] };
+        List<GameObject> Cards(params string[][] groups) => groups.SelectMany(g => g).Select(k => prefabs[k + "Card"]).ToList();
+        offers.prefabList1f = Cards(Basic, Middle, Special);
+        offers.prefabList2f = Cards(Middle, Special);
+        offers.prefabList3f = Cards(Special);
+        offers.prefabList4f = Cards(Special);
+        offers.prefabList5f = Cards(Special);
         Button("Reroll", canvas, x: 6, y: OffersY).onClick.AddPersistentListener(offers, nameof(PlantsJ.OnButtonClick));
     }
 }

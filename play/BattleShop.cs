@@ -10,6 +10,7 @@ public static partial class BattleScene
     static void MakeItemPrefabs(Dictionary<string, GameObject> p)
     {
         p["Crest射手"] = Item("射手纹章", 102, i => { i.attackSpeedBonus = 0.1f; i.bondName = "射手"; });
+        p["Crest追踪"] = Item("追踪纹章", 101, i => { i.criticalRateBonus = 0.1f; i.criticalDamageMultiplierBonus = 0.1f; i.bondName = "追踪"; });
         p["Chocolate"] = Item("巧克力", 201, i => i.attackSpeedBonus = 0.2f);
         p["Fertilizer"] = Item("肥料", 204, i => i.healthBonus = 2000);
         p["Spray"] = Item("除虫剂", 203, i => { i.attackPowerBonus = 20; i.criticalRateBonus = 0.3f; i.criticalDamageMultiplierBonus = 0.3f; });
@@ -62,16 +63,20 @@ public static partial class BattleScene
         var refreshing = Label("Refreshing", shop.transform, "刷新中…");
         var ready = Label("Ready", shop.transform, "");
         List<GameObject> Cards(params string[] names) => names.Select(n => p[n]).ToList();
+        List<GameObject> Kinds(params string[][] groups) => groups.SelectMany(g => g).Select(k => p[k + "Card"]).ToList();
         Add<RefreshHandler>(shop, r =>
         {
-            r.plantLevels = Enumerable.Range(1, 5).Select(level => new LevelPrefabs
+            r.plantLevels = new List<LevelPrefabs>
             {
-                level = level,
-                prefabs = level < 3 ? Cards("PeaCard", "NutCard", "MarigoldCard") : Cards("PeaCard", "MarigoldCard"),
-            }).ToList();
+                new LevelPrefabs { level = 1, prefabs = Kinds(Basic) },
+                new LevelPrefabs { level = 2, prefabs = Kinds(Basic, Middle) },
+                new LevelPrefabs { level = 3, prefabs = Kinds(Middle) },
+                new LevelPrefabs { level = 4, prefabs = Kinds(Special) },
+                new LevelPrefabs { level = 5, prefabs = Kinds(Special) },
+            };
             r.equipmentLevels = new List<LevelPrefabs>
             {
-                new LevelPrefabs { level = 1, prefabs = Cards("Crest射手", "Chocolate", "Fertilizer") },
+                new LevelPrefabs { level = 1, prefabs = Cards("Crest射手", "Crest追踪", "Chocolate", "Fertilizer") },
                 new LevelPrefabs { level = 2, prefabs = Cards("Kettle", "Spray", "Glow") },
                 new LevelPrefabs { level = 3, prefabs = Cards("Wind") },
             };

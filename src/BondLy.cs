@@ -22,8 +22,8 @@ public class BondLy : MonoBehaviour, IBondEffect
             Plantsx plantAttack = plant.GetComponent<Plantsx>();
             if (plantAttack != null)
             {
-                // The checks add up. Level 8 and up gives 1 + 0.6 + 0.3 = 1.9, levels 6-7 give
-                // 0.9, 4-5 give 0.3, 2-3 give 0.15 and level 1 gives 0.
+                // One tier applies: level 8 and up gives 1, levels 6-7 give 0.6, 4-5 give 0.3,
+                // 2-3 give 0.15 and level 1 gives 0.
                 float speedBonus = 0;
 
                 // Determine attack speed increase based on bond level
@@ -31,11 +31,11 @@ public class BondLy : MonoBehaviour, IBondEffect
                 {
                     speedBonus += 1f; // 8+ bonus
                 }
-                if (bondLevel >= 6)
+                else if (bondLevel >= 6)
                 {
                     speedBonus += 0.6f; // 6-7 bonus
                 }
-                if (bondLevel >= 4)
+                else if (bondLevel >= 4)
                 {
                     speedBonus += 0.3f; // 4-5 bonus
                 }

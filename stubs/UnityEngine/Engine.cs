@@ -70,16 +70,22 @@ namespace UnityEngine
         internal static IEnumerable<T> FindAll<T>() where T : Object =>
             typeof(T) == typeof(GameObject) ? AllActive().Cast<T>() : AllActive().SelectMany(g => g.components.OfType<T>());
 
+        /// <summary>Names from a root joined by '/'; "Name[2]" is the second object of that name among its siblings.</summary>
         internal static GameObject FindPath(string path)
         {
-            var parts = path.Trim('/').Split(new[] { '/' }, 2);
-            foreach (var root in sceneRoots.Concat(keptRoots).Where(r => r.name == parts[0]).ToList())
+            IEnumerable<GameObject> level = sceneRoots.Concat(keptRoots).ToList();
+            GameObject found = null;
+            foreach (var part in path.Trim('/').Split('/'))
             {
-                if (parts.Length == 1) return root;
-                var t = root.transform.Find(parts[1]);
-                if (t != null) return t.gameObject;
+                int open = part.LastIndexOf('['), n = 1;
+                string name = part;
+                if (open > 0 && part.EndsWith("]") && int.TryParse(part.Substring(open + 1, part.Length - open - 2), out n)) name = part.Substring(0, open);
+                else n = 1;
+                found = level.Where(g => g.name == name).Skip(n - 1).FirstOrDefault();
+                if (found == null) return null;
+                level = found.transform.children.Select(c => c.gameObject).ToList();
             }
-            return null;
+            return found;
         }
 
         // ---- life cycle ----

@@ -34,11 +34,21 @@ static class Game
     public static T[] All<T>() where T : Object => Object.FindObjectsOfType<T>();
     public static GameObject PlantIn(string slot) => Find(slot).GetComponentsInChildren<Plantsx>().Select(p => p.gameObject).FirstOrDefault();
 
-    /// <summary>Clicks the first offered card of that kind ("Pea", "Nut", ...).</summary>
+    /// <summary>Clicks the first offered card of that kind ("Pea", "Nut", ...), rerolling the offers row (sun refunded) until one shows.</summary>
     public static void Buy(string kind)
     {
-        var card = All<SuijiCard>().First(c => c.name.StartsWith(kind + "Card"));
-        Run($"click {card.transform.position.x} {card.transform.position.y}");
+        for (int reroll = 0; reroll < 100; reroll++)
+        {
+            var card = All<SuijiCard>().FirstOrDefault(c => c.name.StartsWith(kind + "Card") && c.transform.position.y == BattleScene.OffersY);
+            if (card != null)
+            {
+                Run($"click {card.transform.position.x} {card.transform.position.y}");
+                return;
+            }
+            SunValueManager.Instance.totalValue += 2;
+            Run("press Canvas/Reroll");
+        }
+        throw new System.InvalidOperationException("never offered: " + kind);
     }
 
     /// <summary>Drags with the mouse from one world point to another.</summary>
