@@ -69,7 +69,7 @@ public static partial class BattleScene
 
         var chomper = new RuntimeAnimatorController("Chomper");
         chomper.AddState("Chew", 1f, whileBool: "Jujue", speedParameter: "JSpeed").Event(0.9f, nameof(Dzuih.Chewing));
-        chomper.AddState("Bite", 0.8f, whileBool: "Shoot").Event(0.4f, nameof(Dzuih.Attack)).Event(0.5f, nameof(Dzuih.AddPower));
+        chomper.AddState("Bite", 0.8f, whileBool: "Shoot").Event(0.4f, nameof(Dzuih.Attack)).Event(0.4f, nameof(Dzuih.AddPower));
         chomper.AddState("Idle", 1f);
 
         var magnet = new RuntimeAnimatorController("Magnet");

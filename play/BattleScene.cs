@@ -10,7 +10,7 @@ using static Build;
 /// </summary>
 public static partial class BattleScene
 {
-    public const float SpawnX = 9f, GameoverX = -6.5f, DeathZoneX = -7.5f, BenchY = -3.5f, OffersY = 3.6f;
+    public const float SpawnX = 9f, MowerX = -5.8f, GameoverX = -6.5f, DeathZoneX = -7.5f, BenchY = -3.5f, OffersY = 3.6f;
     public static float RowY(int row) => 3 - row;
     public static float ColumnX(int column) => -6 + column;
 
@@ -85,6 +85,9 @@ public static partial class BattleScene
         Box(gameover.gameObject, 0.4f, 6, true);
         gameover.loseUI = lose;
         Button("Close", lose.transform).onClick.AddPersistentListener(gameover, nameof(Gameover.CloseLoseUI));
+        var mower = Obj("Mower", null, MowerX, RowY(1));
+        Box(mower, 0.4f, 0.8f, true);
+        Add<TriggerToKillZombie>(mower);
         var deathZone = Obj("DeathZone", null, DeathZoneX, 0);
         deathZone.tag = "DeathZone";
         Box(deathZone, 0.4f, 6, true);

@@ -1,0 +1,82 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+public class BondTests
+{
+    static string Levels() => string.Join(",", Game.All<BondItemUI>().Select(b => $"{b.bond}{b.level}").OrderBy(s => s));
+
+    static void PlaceFirstBenchPlant(float x, float y)
+    {
+        var from = Game.Find("SjplantManager").GetComponentsInChildren<Plantsx>()[0].transform.position;
+        Game.Drag(from.x, from.y, x, y);
+    }
+
+    [Fact]
+    public void BadgesCountTheDistinctPlantsOnTheFieldAndShowTheirInfo()
+    {
+        Game.Battle();
+        Game.Buy("Pea");
+        PlaceFirstBenchPlant(-5, 2);
+        Game.Buy("Cactus");
+        PlaceFirstBenchPlant(-4, 2);
+        Assert.Equal("射手2,尖刺1,绿叶2", Levels());
+        var shooter = Game.PlantIn("Field/Slot1-1");
+        Assert.Equal(2, shooter.GetComponent<BondSs>().bondLevel);
+        Assert.Equal(0.05f, shooter.GetComponent<PlantAttack>().damageIncreasePerUnit);
+        Assert.Equal(0.15f, shooter.GetComponent<Plantsx>().addSpeed);
+
+        var badge = Game.All<BondItemUI>().First(b => b.bond == "尖刺");
+        int index = Game.All<BondItemUI>().ToList().IndexOf(badge) + 1;
+        Game.Run($"press Canvas/Bonds/BondItem(Clone)[{index}]");
+        Assert.True(Game.Find("Canvas/BondInfo").activeSelf);
+        Assert.Equal("尖刺", Game.Text("Canvas/BondInfo/Name"));
+        Assert.Equal("Lv. 1", Game.Text("Canvas/BondInfo/Level"));
+
+        Game.Drag(-4, 2, 2, BattleScene.BenchY);
+        Game.Run("wait 0.1");
+        Assert.Equal("射手1,绿叶1", Levels());
+    }
+
+    [Fact]
+    public void TwoPlantsOfOneKindCountOnce()
+    {
+        Game.Battle();
+        Game.Buy("Pea");
+        PlaceFirstBenchPlant(-5, 2);
+        Game.Buy("Pea");
+        PlaceFirstBenchPlant(-5, 1);
+        Assert.Equal("射手1,绿叶1", Levels());
+        Game.Drag(-5, 1, 2, BattleScene.BenchY);
+        Assert.NotNull(Game.PlantIn("SjplantManager/Bench8"));
+        Assert.Equal("射手1,绿叶1", Levels());
+    }
+
+    [Theory]
+    [InlineData(1, 0f)]
+    [InlineData(2, 0.15f)]
+    [InlineData(5, 0.3f)]
+    [InlineData(6, 0.6f)]
+    [InlineData(8, 1f)]
+    public void GreenLeafLevelsGiveOneTierOfSpeed(int level, float bonus)
+    {
+        var plant = new GameObject("Pea").AddComponent<Plantsx>();
+        var bond = plant.gameObject.AddComponent<BondLy>();
+        bond.SetBondLevel(level);
+        bond.ApplyEffect(plant.gameObject);
+        Assert.Equal(bonus, plant.addSpeed);
+    }
+
+    [Fact]
+    public void ShieldLevelReplacesItsHealthBonusInsteadOfStacking()
+    {
+        var plant = new GameObject("Nut").AddComponent<Plantsx>();
+        var bond = plant.gameObject.AddComponent<BondRd>();
+        bond.SetBondLevel(2);
+        Assert.Equal(130, plant.health);
+        bond.SetBondLevel(4);
+        Assert.Equal(190, plant.health);
+        bond.SetBondLevel(1);
+        Assert.Equal(100, plant.health);
+    }
+}
