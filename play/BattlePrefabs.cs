@@ -19,12 +19,10 @@ public static partial class BattleScene
         p["DamagePopup"] = popup;
 
         MakeSunPrefabs(p);
-        p["SilverCoin"] = Prefab("SilverCoin");
-        Sprite(p["SilverCoin"], "silver-coin", "Sun");
-        Add<Coin>(p["SilverCoin"]).value = 100;
+        MakeItemPrefabs(p);
+        MakeLootPrefabs(p);
         MakeProjectiles(p);
         MakePlants(p);
-        MakeItemPrefabs(p);
 
         var walker = new RuntimeAnimatorController("Zombie");
         walker.AddState("Die", 1f, whileBool: "Die")
@@ -35,6 +33,7 @@ public static partial class BattleScene
         walker.AddState("Walk", 1f).Motion(new Vector3(-0.8f, 0, 0));
         p["Zombie"] = Zombie("Zombie", walker, 270);
         p["BucketZombie"] = Zombie("BucketZombie", walker, 270);
+        foreach (var zombie in new[] { p["Zombie"], p["BucketZombie"] }) zombie.GetComponent<ZombieHealth>().dropItems = Drops(p);
         Bucket(p["BucketZombie"]);
         return p;
     }

@@ -15,6 +15,7 @@ public static partial class BattleScene
     public static float ColumnX(int column) => -6 + column;
 
     static Transform canvas;
+    static BondJg bondJg;
 
     public static void Build()
     {
@@ -103,7 +104,7 @@ public static partial class BattleScene
         BuildOffers(prefabs, sun);
         BuildSun(prefabs, sun, planting);
         BuildTooltips();
-        BuildMoney();
+        BuildLoot(prefabs);
     }
 
     static Transform Slot(string name, Transform parent, float x, float y, string layer, bool bench)
@@ -149,7 +150,7 @@ public static partial class BattleScene
 
     static void BuildBonds()
     {
-        var bondJg = Add<BondJg>(Obj("BondJg"));
+        bondJg = Add<BondJg>(Obj("BondJg"));
         var gold = Ui("GoldProgress", canvas, 5, -4.6f);
         bondJg.suoXu = Label("Needed", gold.transform, "", 0, 0);
         bondJg.dangQian = Label("Current", gold.transform, "0", 0.8f, 0);
@@ -182,13 +183,6 @@ public static partial class BattleScene
         ui.levelText = Label("Level", badge.transform);
         ui.toggleUIButton = Add<Button>(badge);
         return badge;
-    }
-
-    static void BuildMoney()
-    {
-        var money = Add<MoneyManager>(Obj("MoneyManager"));
-        money.moneyText = Label("Money", canvas, "0", -6.8f, 4.5f);
-        money.prefabList = new List<GameObject>();
     }
 
     static void BuildPopups(Dictionary<string, GameObject> prefabs)
