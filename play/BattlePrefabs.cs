@@ -44,6 +44,7 @@ public static partial class BattleScene
         Sprite(go, name.ToLowerInvariant(), "Bullet");
         Add<Rigidbody2D>(go);
         Add<CircleCollider2D>(go, c => { c.radius = 0.15f; c.isTrigger = true; });
+        Add<RandomProjectileSound>(go, r => r.projectileSounds = new[] { Sound("throw1"), Sound("throw2") });
         Add<Projectile>(go, s => { s.speed = speed; s.code = name; s.hitSound1 = Sound("splat1"); s.hitSound2 = Sound("splat2"); s.zombieEffect = effect; });
         return go;
     }
@@ -66,6 +67,7 @@ public static partial class BattleScene
         Add<PlantHealth>(go).Sound = Sound("plant-die");
         Add<EquipmentManager>(go);
         for (int i = 1; i <= 3; i++) Obj("EquipmentSlot" + i, go.transform, -0.3f + 0.3f * (i - 1), -0.4f);
+        Add<LzTucheng>(Obj("Sparkle", go.transform, 0, 0.3f));
         var sync = Add<SyncSortingLayers>(go);
         Set(sync, "colliders2DToToggle", new List<Collider2D> { body });
         return go;

@@ -16,6 +16,8 @@ public static partial class BattleScene
 
     static Transform canvas;
     static BondJg bondJg;
+    static ZombieSpawner spawner;
+    static DamagePopupManager popups;
 
     public static void Build()
     {
@@ -105,6 +107,7 @@ public static partial class BattleScene
         BuildSun(prefabs, sun, planting);
         BuildTooltips();
         BuildLoot(prefabs);
+        BuildMenus(manager, spawner.shopUI, spawner.endOfWaveUI);
     }
 
     static Transform Slot(string name, Transform parent, float x, float y, string layer, bool bench)
@@ -119,7 +122,7 @@ public static partial class BattleScene
 
     static void BuildWaves(Dictionary<string, GameObject> prefabs)
     {
-        var spawner = Add<ZombieSpawner>(Obj("ZombieSpawner"));
+        spawner = Add<ZombieSpawner>(Obj("ZombieSpawner"));
         for (int row = 1; row <= 5; row++) Sprite(Obj("row" + row, spawner.transform, SpawnX, RowY(row)), "spawn", "Row-" + row);
         spawner.waveNumberText = Label("Wave", canvas, "", 3, 4.6f);
         spawner.waveStartHint = Panel("WaveHint", canvas, false);
@@ -188,7 +191,7 @@ public static partial class BattleScene
     static void BuildPopups(Dictionary<string, GameObject> prefabs)
     {
         var popupCanvas = Obj("PopupCanvas");
-        var popups = Add<DamagePopupManager>(Obj("DamagePopupManager"));
+        popups = Add<DamagePopupManager>(Obj("DamagePopupManager"));
         popups.uiCanvas = Add<Canvas>(popupCanvas);
         popups.damagePopupPrefab = prefabs["DamagePopup"];
     }

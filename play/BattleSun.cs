@@ -121,6 +121,7 @@ public static partial class BattleScene
         var shovel = Obj("Shovel", null, ShovelX, ShovelY);
         Box(shovel, 0.8f, 0.8f);
         Sprite(Obj("Blade", shovel.transform), "shovel", "card");
+        Add<Follower>(Obj("ShovelHalo"), f => f.target = shovel.transform);
         Add<ShovelScript>(shovel, s =>
         {
             s.initialPositionPrefab = home;

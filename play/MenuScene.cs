@@ -9,9 +9,13 @@ public static class MenuScene
         BeginScene();
         var canvas = Obj("Canvas");
         Add<Canvas>(canvas);
-        Label("Title", canvas.transform, "主菜单", 0, 3);
+        var title = Label("Title", canvas.transform, "主菜单", 0, 3);
+        var glow = Prefab("TitleGlow");
+        Sprite(glow, "title-glow");
+        Add<Shilihua>(title.gameObject, s => s.targetPrefab = glow);
+        Add<BgSound>(Obj("Music"), m => m.soundClip = Sound("menu-theme"));
 
-        var start = Button("Start", canvas.transform, x: 0, y: 0);
+        var start = BattleScene.Noisy(Button("Start", canvas.transform, x: 0, y: 0));
         var switcher = Add<Zhuangchang>(start.gameObject, z => { z.scenenumber = 1; z.delayTime = 1f; });
         start.onClick.AddPersistentListener(switcher, nameof(Zhuangchang.SwitchScene));
 

@@ -106,7 +106,7 @@ public static class Player
         var control = go == null || !go.activeInHierarchy ? null
             : go.GetComponents<Component>().OfType<T>().FirstOrDefault(c => c is Toggle || c is Slider || c is Dropdown || c is TMPro.TMP_Dropdown);
         if (control == null) { Console.WriteLine($"? no active control at {path}"); return; }
-        set(control);
+        Host.Queue(() => set(control));
         Frames(1);
     }
 

@@ -26,6 +26,7 @@ namespace UnityEngine
         internal static long frame;
         internal static int? pendingScene;
         internal static Scene activeScene;
+        internal static readonly List<Action> uiEvents = new List<Action>();
 
         class Invocation { public MonoBehaviour owner; public string method; public double at; public float repeat; }
 
@@ -472,7 +473,7 @@ namespace UnityEngine
             loading++;
             try { build(); }
             finally { loading--; }
-            foreach (var root in sceneRoots.ToList()) ActivateTree(root);
+            foreach (var root in sceneRoots.Concat(keptRoots).ToList()) ActivateTree(root);
         }
 
         // ---- the frame ----
@@ -493,6 +494,12 @@ namespace UnityEngine
             Time.EndFixed();
             Input.SendMouseEvents();
             RunStarts();
+            foreach (var uiEvent in uiEvents.ToList())
+            {
+                uiEvents.Remove(uiEvent);
+                try { uiEvent(); }
+                catch (Exception e) { LogException(e); }
+            }
             foreach (var m in behaviours.ToList())
                 if (!m.destroyed && m.started && m.isActiveAndEnabled) Call(m, "Update");
             RunCoroutines();
@@ -529,21 +536,24 @@ namespace UnityEngine
         public static void SetButton(int button, bool held) => Input.held[button] = held;
         public static void SetKey(KeyCode key, bool held) { if (held) Input.keysHeld.Add(key); else Input.keysHeld.Remove(key); }
 
-        /// <summary>Clicks a UI element as the event system does: every IPointerClickHandler on it.</summary>
+        /// <summary>Something the event system does in the next frame, after Start and before Update.</summary>
+        public static void Queue(Action uiEvent) => Engine.uiEvents.Add(uiEvent);
+
+        /// <summary>Clicks a UI element in the next frame as the event system does: every IPointerClickHandler on it.</summary>
         public static bool Click(string path) => Send<EventSystems.IPointerClickHandler>(path, h => h.OnPointerClick(new EventSystems.PointerEventData()));
 
-        /// <summary>The pointer enters a UI element: every IPointerEnterHandler on it.</summary>
+        /// <summary>The pointer enters a UI element in the next frame: every IPointerEnterHandler on it.</summary>
         public static bool Hover(string path) => Send<EventSystems.IPointerEnterHandler>(path, h => h.OnPointerEnter(new EventSystems.PointerEventData()));
 
         static bool Send<T>(string path, Action<T> action)
         {
             var go = Engine.FindPath(path);
             if (go == null || !go.activeInHierarchy) return false;
-            foreach (var h in go.GetComponents<T>())
+            Queue(() =>
             {
-                try { action(h); }
-                catch (Exception e) { Engine.LogException(e); }
-            }
+                if (!go.activeInHierarchy) return;
+                foreach (var h in go.GetComponents<T>()) action(h);
+            });
             return true;
         }
     }
