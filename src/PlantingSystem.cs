@@ -328,7 +328,7 @@ public class PlantingSystem : MonoBehaviour
                 bool canPlaceOrMove =
                 !isBattlePosition && (maxPlantsReached || samePlantCount >= 5) && !(sameTypeFound && samePlantCount < 5)
                                    ? (!isOriginalPositionBattle && !isBattlePosition ? false
-                                   : isOriginalPositionBattle && !isBattlePosition ? (samePlantCount < 5)
+                                   : isOriginalPositionBattle && !isBattlePosition ? false
                                    : true)
                                    : true;
 

@@ -25,6 +25,35 @@ public class BattleTests
         var bench = Game.Find("SjplantManager").GetComponentsInChildren<Plantsx>();
         Assert.Equal(new[] { "Nut_2" }, bench.Select(p => p.plantname));
         Assert.Equal(30 - 3 * 6, SunValueManager.Instance.totalValue);
+
+        SunValueManager.Instance.totalValue += 36;
+        for (int i = 0; i < 6; i++) { Game.Buy("Nut"); Game.Run("wait 0.6"); }
+        Game.Run("wait 1");
+        bench = Game.Find("SjplantManager").GetComponentsInChildren<Plantsx>();
+        Assert.Equal(new[] { "Nut_3" }, bench.Select(p => p.plantname));
+        Assert.Equal(1200, bench[0].health);
+    }
+
+    [Fact]
+    public void FieldTakesNoMoreKindsThanTheLevel()
+    {
+        Game.Battle();
+        foreach (var kind in new[] { "Pea", "Nut", "Garlic" })
+        {
+            Game.Buy(kind);
+            Game.Run("wait 0.6");
+        }
+        var bench = Game.Find("SjplantManager").GetComponentsInChildren<Plantsx>();
+        for (int i = 0; i < 3; i++)
+        {
+            var at = bench[i].transform.position;
+            Game.Drag(at.x, at.y, -5, BattleScene.RowY(i + 1));
+        }
+        Assert.NotNull(Game.PlantIn("Field/Slot1-1"));
+        Assert.NotNull(Game.PlantIn("Field/Slot2-1"));
+        Assert.Null(Game.PlantIn("Field/Slot3-1"));
+        Assert.Equal(bench[2].transform.parent, Game.Find("SjplantManager/Bench3").transform);
+        Assert.Equal("种植种类：2/2", PlantingSystem.Instance.levelText.text);
     }
 
     [Fact]
