@@ -155,4 +155,39 @@ public class BattleTests
         Game.Run("press Canvas/Lose/Close");
         Assert.False(Game.Find("Canvas/Lose").activeSelf);
     }
+
+    [Fact]
+    public void BittenPlantFlashesAndKeepsItsShareOfHealthWhenItsMaximumChanges()
+    {
+        Game.Battle();
+        var plant = Object.Instantiate(Game.Find("Prefabs/Pea_1"), new Vector3(0, -4.5f, 0), Quaternion.identity);
+        Game.Run("wait 0.1");
+        var health = plant.GetComponent<PlantHealth>();
+        var look = plant.GetComponent<Renderer>();
+        var normal = look.material;
+        health.TakeDamage(25);
+        Assert.NotSame(normal, look.material);
+        Assert.Equal(1.2f, look.material.color.r, 3);
+        Game.Run("wait 0.15");
+        Assert.Same(normal, look.material);
+
+        plant.GetComponent<Plantsx>().health = 200;
+        Game.Run("wait 0.05");
+        Assert.Equal(150, health.currentHealth);
+    }
+
+    [Fact]
+    public void EndlessWavesFollowTheListWithGrowingHealth()
+    {
+        Game.Battle();
+        Game.Run("wait 24");
+        EnhancementManager.Instance.OnEnhancementClicked();
+        Game.Run("wait 46", "press Canvas/TacoSpot/Taco(Clone)", "wait 1", "press Canvas/Shop/Shouxia", "wait 4");
+        Assert.Equal("阶段: 无尽-1", Game.Text("Canvas/Wave"));
+        Assert.All(Game.All<ZombieHealth>().Where(z => z.transform.position.x > 7), z => Assert.Equal(270, z.initialHealth));
+        Game.Run("wait 16");
+        Assert.Equal("阶段: 无尽-2", Game.Text("Canvas/Wave"));
+        Game.Run("wait 2");
+        Assert.Contains(Game.All<ZombieHealth>(), z => z.initialHealth == 324);
+    }
 }
