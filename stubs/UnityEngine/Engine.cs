@@ -422,7 +422,7 @@ namespace UnityEngine
             {
                 foreach (var f in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    if (f.IsInitOnly || f.IsNotSerialized) continue;
+                    if (f.IsInitOnly || (f.Attributes & FieldAttributes.NotSerialized) != 0) continue;
                     if (!f.IsPublic && !f.IsDefined(typeof(SerializeField), false)) continue;
                     if (!Serializable(f.FieldType)) continue;
                     f.SetValue(to, CloneValue(f.GetValue(from), map));
@@ -436,7 +436,7 @@ namespace UnityEngine
             if (t.IsArray) return t.GetArrayRank() == 1 && Serializable(t.GetElementType());
             if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) return Serializable(t.GetGenericArguments()[0]);
             if (t.Assembly == typeof(object).Assembly || typeof(Delegate).IsAssignableFrom(t) || t.IsInterface) return false;
-            return t.IsValueType || t.IsSerializable;
+            return t.IsValueType || (t.Attributes & TypeAttributes.Serializable) != 0;
         }
 
         static object CloneValue(object v, Dictionary<object, object> map)
