@@ -7,7 +7,7 @@ namespace UnityEngine
     public sealed class AudioClip : Object
     {
         /// <summary>Placeholder clips last one second.</summary>
-        public float length { get; internal set; } = 1;
+        internal float length { get; } = 1;
     }
 
     public sealed class AudioSource : Behaviour

@@ -49,7 +49,6 @@ namespace UnityEngine
         public static T FindObjectOfType<T>() where T : Object => Engine.FindAll<T>().FirstOrDefault();
         public static T[] FindObjectsOfType<T>() where T : Object => Engine.FindAll<T>().ToArray();
 
-        public static T Instantiate<T>(T original) where T : Object => Engine.Instantiate(original, null, null, null, false);
         public static T Instantiate<T>(T original, Transform parent) where T : Object => Engine.Instantiate(original, parent, null, null, false);
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object =>
             Engine.Instantiate(original, null, position, rotation, true);
@@ -131,7 +130,7 @@ namespace UnityEngine
             foreach (var child in go.transform.children.ToArray()) Collect(child.gameObject, found, includeInactive);
         }
 
-        public T GetComponentInParent<T>()
+        internal T GetComponentInParent<T>()
         {
             for (var t = transform; t != null; t = t.parentTransform)
             {
@@ -163,7 +162,6 @@ namespace UnityEngine
 
         public GameObject gameObject { get => gameObjectRef; internal set => gameObjectRef = value; }
         public Transform transform => gameObjectRef.transform;
-        public string tag { get => gameObjectRef.tag; set => gameObjectRef.tag = value; }
         internal override string NameOf() => gameObjectRef == null ? "" : gameObjectRef.name;
         internal override void Rename(string value) => gameObjectRef.name = value;
         public bool CompareTag(string tag) => gameObjectRef.CompareTag(tag);
@@ -201,7 +199,7 @@ namespace UnityEngine
 
         internal Vector3 lossyScale => parentTransform == null ? localScaleValue : Vector3.Scale(parentTransform.lossyScale, localScaleValue);
 
-        public Vector3 TransformPoint(Vector3 p)
+        internal Vector3 TransformPoint(Vector3 p)
         {
             Vector3 inParent = localPositionValue + localRotationValue * Vector3.Scale(localScaleValue, p);
             return parentTransform == null ? inParent : parentTransform.TransformPoint(inParent);
@@ -266,7 +264,6 @@ namespace UnityEngine
             get => new Vector2(localPositionValue.x, localPositionValue.y);
             set => localPositionValue = new Vector3(value.x, value.y, localPositionValue.z);
         }
-        [SerializeField] public Vector2 sizeDelta;
     }
 
     public class Behaviour : Component
@@ -286,7 +283,7 @@ namespace UnityEngine
             }
         }
 
-        public bool isActiveAndEnabled => enabledValue && gameObject != null && gameObject.activeInHierarchy;
+        internal bool isActiveAndEnabled => enabledValue && gameObject != null && gameObject.activeInHierarchy;
     }
 
     public class MonoBehaviour : Behaviour

@@ -469,7 +469,7 @@ namespace UnityEngine
             foreach (var root in sceneRoots.ToList()) DestroyNow(root);
             RunDestroys();
             var (name, build) = scenes[index];
-            activeScene = new Scene(name, index);
+            activeScene = new Scene(name);
             loading++;
             try { build(); }
             finally { loading--; }

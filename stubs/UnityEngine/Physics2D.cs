@@ -14,7 +14,7 @@ namespace UnityEngine
             { "Default", 0 }, { "Ignore Raycast", IgnoreRaycast }, { "UI", 5 }, { "Zombie", 8 },
         };
 
-        public int value;
+        internal int value;
         public static implicit operator int(LayerMask mask) => mask.value;
         public static implicit operator LayerMask(int value) => new LayerMask { value = value };
         public static int NameToLayer(string layerName) => layers.TryGetValue(layerName, out int layer) ? layer : -1;
@@ -39,10 +39,9 @@ namespace UnityEngine
     public abstract class Collider2D : Behaviour
     {
         [SerializeField] bool trigger;
-        [SerializeField] public Vector2 offset;
 
         public bool isTrigger { get => trigger; set => trigger = value; }
-        internal Vector2 Center => transform.TransformPoint(offset);
+        internal Vector2 Center => transform.position;
         internal Vector3 Scale => transform.lossyScale;
         internal abstract Vector2 HalfExtents { get; }
         /// <summary>Empty while the collider is off, as the engine reports it.</summary>

@@ -15,8 +15,8 @@ namespace UnityEngine
         public static float timeScale { get; set; } = 1;
         public static float time => (float)(inFixed ? fixedTimeValue : timeValue);
         public static float deltaTime => inFixed ? fixedDeltaTime : delta;
-        public static float fixedDeltaTime { get; set; } = 0.02f;
-        public static float unscaledDeltaTime => unscaledDelta;
+        public static float fixedDeltaTime { get; } = 0.02f;
+        internal static float unscaledDeltaTime => unscaledDelta;
 
         internal static void BeginFrame()
         {
@@ -71,7 +71,7 @@ namespace UnityEngine
     {
         public static int width { get; private set; } = 1920;
         public static int height { get; private set; } = 1080;
-        public static bool fullScreen { get; set; } = true;
+        public static bool fullScreen { get; private set; } = true;
         public static int sleepTimeout { get; set; }
 
         public static void SetResolution(int width, int height, bool fullscreen)
@@ -172,9 +172,8 @@ namespace UnityEngine.SceneManagement
 {
     public struct Scene
     {
-        internal Scene(string name, int buildIndex) { this.name = name; this.buildIndex = buildIndex; }
+        internal Scene(string name) { this.name = name; }
         public string name { get; }
-        public int buildIndex { get; }
     }
 
     public static class SceneManager

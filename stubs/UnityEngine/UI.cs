@@ -13,7 +13,7 @@ namespace UnityEngine.Events
 
     /// <summary>A listener set in the inspector: kept with the object and pointed at the copy by Instantiate.</summary>
     [Serializable]
-    public sealed class PersistentCall
+    internal sealed class PersistentCall
     {
         [SerializeField] internal Object target;
         [SerializeField] internal string method;
@@ -59,9 +59,8 @@ namespace UnityEngine.Events
     {
         [NonSerialized] readonly List<UnityAction> listeners = new List<UnityAction>();
         public void AddListener(UnityAction call) => listeners.Add(call);
-        public void RemoveListener(UnityAction call) => listeners.Remove(call);
 
-        public void Invoke()
+        internal void Invoke()
         {
             InvokePersistent(null, false);
             foreach (var l in listeners.ToList()) l();
@@ -74,7 +73,7 @@ namespace UnityEngine.Events
         [NonSerialized] readonly List<UnityAction<T0>> listeners = new List<UnityAction<T0>>();
         public void AddListener(UnityAction<T0> call) => listeners.Add(call);
 
-        public void Invoke(T0 arg0)
+        internal void Invoke(T0 arg0)
         {
             InvokePersistent(arg0, true);
             foreach (var l in listeners.ToList()) l(arg0);
@@ -193,10 +192,7 @@ namespace UnityEngine.UI
         }
     }
 
-    public class Graphic : UIBehaviour
-    {
-        [SerializeField] public Color color = Color.white;
-    }
+    public class Graphic : UIBehaviour { }
 
     public class Text : Graphic
     {

@@ -81,7 +81,7 @@ public class ZombieEffectTests
         zombie.ApplyEffect(ZombieEffect.Charm, zombie.slowDuration);
         Game.Run("wait 10");
         Assert.True(zombie.transform.localScale.x < 0);
-        Assert.Equal("CharmingZombie", zombie.tag);
+        Assert.Equal("CharmingZombie", zombie.gameObject.tag);
         Assert.Equal(Color.magenta, Tint(zombie));
     }
 
