@@ -20,6 +20,18 @@ public class SpecialPlantTests
         return Game.PlantIn($"Field/Slot{row}-{column}");
     }
 
+    /// <summary>A shooter in the first slot of the first zombie's row and a plant in its line of fire; tells the row.</summary>
+    static int ShooterWithConverter(string shooter, string converter, int column)
+    {
+        Game.Battle();
+        Game.Buy(shooter);
+        Game.Buy(converter);
+        int row = FirstZombieRow();
+        Place(row, 1);
+        Game.Drag(-4, BattleScene.BenchY, BattleScene.ColumnX(column), BattleScene.RowY(row));
+        return row;
+    }
+
     [Fact]
     public void ChomperSwallowsTheZombieChewsAndGainsPower()
     {
@@ -86,12 +98,7 @@ public class SpecialPlantTests
     [Fact]
     public void TorchwoodTurnsPeasIntoFlamesOnTheSameFlight()
     {
-        Game.Battle();
-        Game.Buy("Pea");
-        Game.Buy("Torchwood");
-        int row = FirstZombieRow();
-        Place(row, 1);
-        Game.Drag(-4, BattleScene.BenchY, BattleScene.ColumnX(3), BattleScene.RowY(row));
+        int row = ShooterWithConverter("Pea", "Torchwood", 3);
         Game.Run("wait 3");
         var flame = Game.All<Projectile>().First(p => p.name.StartsWith("FirePea"));
         Assert.Equal(Vector2.right, flame.direction);
@@ -104,12 +111,7 @@ public class SpecialPlantTests
     [Fact]
     public void LampTurnsLobbedShotsIntoFlamesOnTheSameArc()
     {
-        Game.Battle();
-        Game.Buy("Cabbage");
-        Game.Buy("Lamp");
-        int row = FirstZombieRow();
-        Place(row, 1);
-        Game.Drag(-4, BattleScene.BenchY, BattleScene.ColumnX(2), BattleScene.RowY(row));
+        int row = ShooterWithConverter("Cabbage", "Lamp", 2);
         Game.Run("wait 2.5");
         var flame = Game.All<Projectile>().First(p => p.name.StartsWith("FireCabbage"));
         Assert.True(flame.useProjectileArc);
@@ -120,12 +122,7 @@ public class SpecialPlantTests
     [Fact]
     public void SunShroomTurnsSomeShotsIntoSuns()
     {
-        Game.Battle();
-        Game.Buy("Pea");
-        Game.Buy("SunShroom");
-        int row = FirstZombieRow();
-        Place(row, 1);
-        Game.Drag(-4, BattleScene.BenchY, BattleScene.ColumnX(2), BattleScene.RowY(row));
+        int row = ShooterWithConverter("Pea", "SunShroom", 2);
         Game.Run("wait 10");
         Assert.Contains(Game.All<SunValue>(), s => s.name == "Sun(Clone)" && Mathf.Abs(s.transform.position.x - BattleScene.ColumnX(2)) < 0.1f);
     }
