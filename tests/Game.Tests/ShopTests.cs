@@ -121,4 +121,28 @@ public class ShopTests
         }
         Assert.Equal(10, shown.Count);
     }
+
+    [Fact]
+    public void EachOpeningRaisesTheLuckThatBringsRarerPlants()
+    {
+        Game.Battle();
+        var shop = Game.Find("Canvas/Shop");
+        bool SpecialOffered() => Game.All<SuijiCard>().Any(c => c.transform.position.y == 1.2f && BattleScene.Special.Any(k => c.name.StartsWith(k + "Card")));
+
+        shop.SetActive(true);
+        Game.Run("wait 1");
+        for (int refresh = 0; refresh < 10; refresh++)
+        {
+            Assert.False(SpecialOffered());
+            SunValueManager.Instance.totalValue += 1;
+            Game.Run("press Canvas/Shop/Refresh", "wait 0.6");
+        }
+        for (int opening = 0; opening < 4; opening++)
+        {
+            shop.SetActive(false);
+            shop.SetActive(true);
+            Game.Run("wait 0.6");
+        }
+        Assert.True(SpecialOffered());
+    }
 }
