@@ -416,6 +416,7 @@ namespace UnityEngine
             return c;
         }
 
+#pragma warning disable SYSLIB0050 // the engine's own serialisation rules read these flags
         static void CopyFields(object from, object to, Dictionary<object, object> map)
         {
             for (var type = from.GetType(); type != null && type != typeof(Object) && type != typeof(object) && type != typeof(ValueType); type = type.BaseType)
@@ -438,6 +439,8 @@ namespace UnityEngine
             if (t.Assembly == typeof(object).Assembly || typeof(Delegate).IsAssignableFrom(t) || t.IsInterface) return false;
             return t.IsValueType || (t.Attributes & TypeAttributes.Serializable) != 0;
         }
+
+#pragma warning restore SYSLIB0050
 
         static object CloneValue(object v, Dictionary<object, object> map)
         {
