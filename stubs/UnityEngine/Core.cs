@@ -305,7 +305,6 @@ namespace UnityEngine
         internal readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
         internal bool done;
         internal double wakeTime;
-        internal Coroutine waitFor;
         internal long yieldFrame;
     }
 

@@ -156,10 +156,7 @@ namespace UnityEngine
                     if (m.destroyed || m.started) continue;
                     if (!m.isActiveAndEnabled) continue;
                     m.started = true;
-                    var start = FindMethod(m.GetType(), "Start", 0);
-                    if (start == null) continue;
-                    var result = Run(m, start, null);
-                    if (result is IEnumerator routine) StartCoroutine(m, routine);
+                    Call(m, "Start");
                 }
             }
         }
@@ -185,19 +182,9 @@ namespace UnityEngine
         {
             var mi = FindMethod(m.GetType(), name, args.Length);
             if (mi == null) return false;
-            Run(m, mi, args);
-            return true;
-        }
-
-        internal static object Run(object target, MethodInfo mi, object[] args)
-        {
-            try
-            {
-                return mi.Invoke(target, args);
-            }
+            try { mi.Invoke(m, args); }
             catch (TargetInvocationException e) { LogException(e.InnerException ?? e); }
-            catch (Exception e) { LogException(e); }
-            return null;
+            return true;
         }
 
         internal static void LogException(Exception e)
@@ -244,7 +231,6 @@ namespace UnityEngine
                 if (y is IEnumerator nested) { c.stack.Push(nested); continue; }
                 c.yieldFrame = frame;
                 c.wakeTime = y is WaitForSeconds w ? Time.timeValue + w.seconds : 0;
-                c.waitFor = y as Coroutine;
                 return;
             }
         }
@@ -266,8 +252,7 @@ namespace UnityEngine
             {
                 if (c.done || c.yieldFrame == frame) continue;
                 if (c.owner.destroyed) { c.done = true; continue; }
-                if (c.waitFor != null) { if (!c.waitFor.done) continue; c.waitFor = null; }
-                else if (c.wakeTime > Time.timeValue + 1e-9) continue;
+                if (c.wakeTime > Time.timeValue + 1e-9) continue;
                 Advance(c);
             }
             coroutines.RemoveAll(c => c.done);
@@ -485,7 +470,6 @@ namespace UnityEngine
         {
             frame++;
             Time.BeginFrame();
-            Input.BeginFrame();
             RunStarts();
             while (Time.NextFixedStep())
             {

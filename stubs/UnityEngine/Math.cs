@@ -73,9 +73,6 @@ namespace UnityEngine
 
         internal Quaternion Inverse() => new Quaternion(-x, -y, -z, w);
 
-        /// <summary>The z angle in degrees, the one a 2-D game turns.</summary>
-        internal float ZAngle => (float)(Math.Atan2(2 * (w * z + x * y), 1 - 2 * (y * y + z * z)) * Mathf.Rad2Deg);
-
         public static Quaternion operator *(Quaternion a, Quaternion b) => new Quaternion(
             a.w * b.x + a.x * b.w + a.y * b.z - a.z * b.y,
             a.w * b.y + a.y * b.w + a.z * b.x - a.x * b.z,

@@ -100,8 +100,6 @@ namespace UnityEngine
         public static bool GetMouseButtonUp(int button) => !held[button] && wasHeld[button];
         public static bool GetKeyDown(KeyCode key) => keysHeld.Contains(key) && !keysWereHeld.Contains(key);
 
-        internal static void BeginFrame() { }
-
         internal static void EndFrame()
         {
             Array.Copy(held, wasHeld, held.Length);

@@ -17,65 +17,42 @@ namespace UnityEngine.Events
     {
         [SerializeField] internal Object target;
         [SerializeField] internal string method;
-        [SerializeField] internal Object objectArgument;
-        [SerializeField] internal string stringArgument;
+        [SerializeField] internal Object argument;
     }
 
     [Serializable]
-    public abstract class UnityEventBase
+    public class UnityEvent
     {
         [SerializeField] List<PersistentCall> persistentCalls = new List<PersistentCall>();
+        [NonSerialized] readonly List<UnityAction> listeners = new List<UnityAction>();
+        public void AddListener(UnityAction call) => listeners.Add(call);
 
-        /// <summary>What the inspector did: a call of the target's method, with a fixed argument or none.</summary>
-        public void AddPersistentListener(Object target, string method, object argument = null) =>
-            persistentCalls.Add(new PersistentCall { target = target, method = method, objectArgument = argument as Object, stringArgument = argument is Object ? null : argument?.ToString() });
+        /// <summary>What the inspector did: a call of the target's method, with a fixed object argument or none.</summary>
+        public void AddPersistentListener(Object target, string method, Object argument = null) =>
+            persistentCalls.Add(new PersistentCall { target = target, method = method, argument = argument });
 
-        internal void InvokePersistent(object dynamicArgument, bool hasDynamic)
+        internal void Invoke()
         {
             foreach (var call in persistentCalls.ToList())
             {
                 if (call.target == null) continue;
-                bool fixedArgument = call.objectArgument != null || call.stringArgument != null;
-                var mi = call.target.GetType().GetMethods().FirstOrDefault(m => m.Name == call.method && m.GetParameters().Length == (fixedArgument || hasDynamic ? 1 : 0))
-                         ?? call.target.GetType().GetMethods().FirstOrDefault(m => m.Name == call.method && m.GetParameters().Length == 0);
-                if (mi == null) { Debug.LogError($"Missing method {call.method} on {call.target.name}"); continue; }
-                object[] args = new object[mi.GetParameters().Length];
-                if (args.Length == 1)
-                {
-                    var type = mi.GetParameters()[0].ParameterType;
-                    args[0] = !fixedArgument ? dynamicArgument
-                        : call.objectArgument != null ? call.objectArgument
-                        : type == typeof(string) ? call.stringArgument
-                        : Convert.ChangeType(call.stringArgument, type, System.Globalization.CultureInfo.InvariantCulture);
-                }
+                var args = call.argument == null ? new object[0] : new object[] { call.argument };
+                var mi = call.target.GetType().GetMethods().FirstOrDefault(m => m.Name == call.method && m.GetParameters().Length == args.Length);
                 try { mi.Invoke(call.target, args); }
                 catch (System.Reflection.TargetInvocationException e) { Engine.LogException(e.InnerException ?? e); }
             }
-        }
-    }
-
-    [Serializable]
-    public class UnityEvent : UnityEventBase
-    {
-        [NonSerialized] readonly List<UnityAction> listeners = new List<UnityAction>();
-        public void AddListener(UnityAction call) => listeners.Add(call);
-
-        internal void Invoke()
-        {
-            InvokePersistent(null, false);
             foreach (var l in listeners.ToList()) l();
         }
     }
 
     [Serializable]
-    public class UnityEvent<T0> : UnityEventBase
+    public class UnityEvent<T0>
     {
         [NonSerialized] readonly List<UnityAction<T0>> listeners = new List<UnityAction<T0>>();
         public void AddListener(UnityAction<T0> call) => listeners.Add(call);
 
         internal void Invoke(T0 arg0)
         {
-            InvokePersistent(arg0, true);
             foreach (var l in listeners.ToList()) l(arg0);
         }
     }

@@ -6,20 +6,14 @@ public class BondTests
 {
     static string Levels() => string.Join(",", Game.All<BondItemUI>().Select(b => $"{b.bond}{b.level}").OrderBy(s => s));
 
-    static void PlaceFirstBenchPlant(float x, float y)
-    {
-        var from = Game.Find("SjplantManager").GetComponentsInChildren<Plantsx>()[0].transform.position;
-        Game.Drag(from.x, from.y, x, y);
-    }
-
     [Fact]
     public void BadgesCountTheDistinctPlantsOnTheFieldAndShowTheirInfo()
     {
         Game.Battle();
         Game.Buy("Pea");
-        PlaceFirstBenchPlant(-5, 2);
+        Game.PlaceFromBench(-5, 2);
         Game.Buy("Cactus");
-        PlaceFirstBenchPlant(-4, 2);
+        Game.PlaceFromBench(-4, 2);
         Assert.Equal("射手2,尖刺1,绿叶2", Levels());
         var shooter = Game.PlantIn("Field/Slot1-1");
         Assert.Equal(2, shooter.GetComponent<BondSs>().bondLevel);
@@ -43,9 +37,9 @@ public class BondTests
     {
         Game.Battle();
         Game.Buy("Pea");
-        PlaceFirstBenchPlant(-5, 2);
+        Game.PlaceFromBench(-5, 2);
         Game.Buy("Pea");
-        PlaceFirstBenchPlant(-5, 1);
+        Game.PlaceFromBench(-5, 1);
         Assert.Equal("射手1,绿叶1", Levels());
         Game.Drag(-5, 1, 2, BattleScene.BenchY);
         Assert.NotNull(Game.PlantIn("SjplantManager/Bench8"));

@@ -26,8 +26,7 @@ public class EquipmentTests
     static GameObject PlantOnField(string kind, int row, int column)
     {
         Game.Buy(kind);
-        var from = Game.Find("SjplantManager").GetComponentsInChildren<Plantsx>()[0].transform.position;
-        Game.Drag(from.x, from.y, BattleScene.ColumnX(column), BattleScene.RowY(row));
+        Game.PlaceFromBench(BattleScene.ColumnX(column), BattleScene.RowY(row));
         return Game.PlantIn($"Field/Slot{row}-{column}");
     }
 
@@ -72,7 +71,7 @@ public class EquipmentTests
         Assert.Equal(new[] { "射手", "绿叶", "射手" }, stats.bonds);
 
         Game.Run("wait 16");
-        Assert.NotEmpty(Game.All<Projectile>().Where(p => p.name.StartsWith("WaterDrop")));
+        Assert.Contains(Game.All<Projectile>(), p => p.name.StartsWith("WaterDrop"));
     }
 
     [Fact]

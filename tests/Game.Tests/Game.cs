@@ -51,6 +51,13 @@ static class Game
         throw new System.InvalidOperationException("never offered: " + kind);
     }
 
+    /// <summary>Drags the plant on the first occupied bench slot to a world point.</summary>
+    public static void PlaceFromBench(float x, float y)
+    {
+        var from = Find("SjplantManager").GetComponentsInChildren<Plantsx>()[0].transform.position;
+        Drag(from.x, from.y, x, y);
+    }
+
     /// <summary>Drags with the mouse from one world point to another.</summary>
     public static void Drag(float x0, float y0, float x1, float y1) => Run($"down {x0} {y0}", $"move {x1} {y1}", $"up {x1} {y1}");
 }

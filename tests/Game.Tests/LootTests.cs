@@ -59,8 +59,7 @@ public class LootTests
         foreach (var kind in new[] { "Marigold", "Kernel" })
         {
             Game.Buy(kind);
-            var from = Game.Find("SjplantManager").GetComponentsInChildren<Plantsx>()[0].transform.position;
-            Game.Drag(from.x, from.y, -5, kind == "Marigold" ? 2 : 1);
+            Game.PlaceFromBench(-5, kind == "Marigold" ? 2 : 1);
         }
         Game.Run("wait 0.1");
         Assert.True(Game.Find("Canvas/GoldProgress").activeSelf);

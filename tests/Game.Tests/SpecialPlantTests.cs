@@ -88,7 +88,7 @@ public class SpecialPlantTests
         Game.Run("wait 2");
         var plantsx = scaredy.GetComponent<Plantsx>();
         Assert.InRange(plantsx.addSpeed, 0.5f, 0.7f);
-        Assert.NotEmpty(Game.All<Projectile>().Where(p => p.name.StartsWith("Spore")));
+        Assert.Contains(Game.All<Projectile>(), p => p.name.StartsWith("Spore"));
         Game.Run("wait 14");
         int spores = Game.Log.ToString().Split("Spore").Length;
         Game.Run("wait 3");

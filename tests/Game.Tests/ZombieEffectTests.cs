@@ -17,8 +17,7 @@ public class ZombieEffectTests
     static GameObject PlantInRowOf(Zombie zombie, string kind)
     {
         Game.Buy(kind);
-        var from = Game.Find("SjplantManager").GetComponentsInChildren<Plantsx>()[0].transform.position;
-        Game.Drag(from.x, from.y, -5, BattleScene.RowY(zombie.pos_row));
+        Game.PlaceFromBench(-5, BattleScene.RowY(zombie.pos_row));
         return Game.PlantIn($"Field/Slot{zombie.pos_row}-1");
     }
 
