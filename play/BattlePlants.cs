@@ -111,16 +111,13 @@ public static partial class BattleScene
                     case "Magnet": Magnet(plant, magnet); break;
                     case "Ymjnp": Cannon(plant, cannon, p); break;
                     case "Torchwood":
-                        Add<TorchStump>(plant, t => { t.plantsx = plant.GetComponent<Plantsx>(); t.projectilePairs = Pairs(p, "Pea", "Spike"); });
-                        Zone(plant, 0.8f, 0.8f);
+                        Add<TorchStump>(Zone(plant, 0.8f, 0.8f), t => { t.plantsx = plant.GetComponent<Plantsx>(); t.projectilePairs = Pairs(p, "Pea", "Spike"); });
                         break;
                     case "Lamp":
-                        Add<Ldh>(plant, l => { l.plantsx = plant.GetComponent<Plantsx>(); l.projectilePairs = Pairs(p, "Cabbage", "Kernel"); });
-                        Zone(plant, 0.8f, 4f);
+                        Add<Ldh>(Zone(plant, 0.8f, 4f), l => { l.plantsx = plant.GetComponent<Plantsx>(); l.projectilePairs = Pairs(p, "Cabbage", "Kernel"); });
                         break;
                     case "SunShroom":
-                        Add<Yangguanggu>(plant, y => { y.prefabToInstantiate = p["Sun"]; y.gaLv = 0.3f; });
-                        Zone(plant, 0.8f, 0.8f);
+                        Add<Yangguanggu>(Zone(plant, 0.8f, 0.8f), y => { y.prefabToInstantiate = p["Sun"]; y.gaLv = 0.3f; });
                         break;
                     case "Scaredy": Scaredy(plant, scaredy, star < 3 ? p["Spore"] : p["CharmSpore"]); break;
                 }
@@ -133,11 +130,15 @@ public static partial class BattleScene
     static List<ProjectilePair> Pairs(Dictionary<string, GameObject> p, params string[] codes) =>
         codes.Select(c => new ProjectilePair { normalProjectileCode = c, flameProjectile = p["Fire" + c] }).ToList();
 
-    /// <summary>A trigger over the plant for the shots that pass through it; off while it is dragged or benched.</summary>
-    static void Zone(GameObject plant, float width, float height)
+    /// <summary>
+    /// A child with a trigger over the plant for the shots that pass through it, so that a shot meets it
+    /// once and not the body as well; off while the plant is dragged or benched.
+    /// </summary>
+    static GameObject Zone(GameObject plant, float width, float height)
     {
-        var zone = Box(plant, width, height, true);
-        Set(plant.GetComponent<SyncSortingLayers>(), "colliders2DAllToggle", new List<Collider2D> { zone });
+        var zone = Obj("Zone", plant.transform);
+        Set(plant.GetComponent<SyncSortingLayers>(), "colliders2DAllToggle", new List<Collider2D> { Box(zone, width, height, true) });
+        return zone;
     }
 
     static void Chomper(GameObject plant, RuntimeAnimatorController controller)

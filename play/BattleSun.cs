@@ -90,31 +90,33 @@ public static partial class BattleScene
             g.destroyTime = 15f;
         });
 
-        // Seed cards: a card's button starts the preview, a left click plants it where the mouse is.
+        // Seed cards: the button on a card's light, shown only when it is Ready, starts the preview;
+        // a left click plants it where the mouse is.
         var plantManager = Add<PlantManager>(Obj("PlantManager"));
         plantManager.plantPrefabs = new List<GameObject> { p["SunflowerSeedling"] };
         var seeds = Ui("SeedCards", canvas, -8, -1);
-        var card = Button("SunflowerSeed", seeds.transform);
-        var light = Sprite(Obj("Light", card.transform), "card-light", "card").gameObject;
+        var card = Ui("SunflowerSeed", seeds.transform);
+        var light = Button("Light", card.transform);
+        Sprite(light.gameObject, "card-light", "card");
         var gray = Obj("Gray", card.transform);
         Sprite(gray, "card-gray", "card", 1);
         gray.SetActive(false);
         var mask = Add<Image>(Ui("Mask", card.transform), m => m.fillAmount = 1);
         mask.gameObject.SetActive(false);
-        var seed = Add<global::Card>(card.gameObject, c =>
+        var seed = Add<global::Card>(card, c =>
         {
             Set(c, "cdTime", 7.5f);
             Set(c, "needSun", 4);
             Set(c, "plantManager", plantManager);
             Set(c, "plantIndex", 0);
-            Set(c, "ui_cardLight", light);
+            Set(c, "ui_cardLight", light.gameObject);
             Set(c, "ui_cardGray", gray);
             Set(c, "ui_cardMask", mask);
             Set(c, "sunValueManager", sun);
-            Set(c, "audioSource", Add<AudioSource>(card.gameObject));
+            Set(c, "audioSource", Add<AudioSource>(card));
             Set(c, "clickSound", Sound("seed-lift"));
         });
-        card.onClick.AddPersistentListener(seed, nameof(global::Card.OnPointerClick));
+        light.onClick.AddPersistentListener(seed, nameof(global::Card.OnPointerClick));
 
         // The shovel, home on the right of the bench.
         var home = Obj("ShovelHome", null, ShovelX, ShovelY);

@@ -100,7 +100,9 @@ public class SpecialPlantTests
     {
         int row = ShooterWithConverter("Pea", "Torchwood", 3);
         Game.Run("wait 3");
-        var flame = Game.All<Projectile>().First(p => p.name.StartsWith("FirePea"));
+        var flames = Game.All<Projectile>().Where(p => p.name.StartsWith("FirePea")).ToList();
+        Assert.Equal(flames.Count, flames.Select(f => f.transform.position.x).Distinct().Count());
+        var flame = flames[0];
         Assert.Equal(Vector2.right, flame.direction);
         Assert.Equal(6f, flame.speed);
         Assert.Equal(BattleScene.RowY(row) + 0.2f, flame.transform.position.y, 2);

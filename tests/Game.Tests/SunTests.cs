@@ -69,7 +69,7 @@ public class SunTests
     public void SunflowerAndMarigoldMakeSuns()
     {
         Game.Battle();
-        Game.Run("press Canvas/SeedCards/SunflowerSeed", "click 2 -1");
+        Game.Run("press Canvas/SeedCards/SunflowerSeed/Light", "click 2 -1");
         Game.Buy("Marigold");
         Game.Drag(-5, BattleScene.BenchY, -4, 2);
         int before = SunValueManager.Instance.totalValue;
@@ -83,18 +83,20 @@ public class SunTests
     public void SeedCardPlantsWhereTheMouseIsAndCoolsDown()
     {
         Game.Battle();
-        Game.Run("press Canvas/SeedCards/SunflowerSeed", "move 2 -1");
+        Game.Run("press Canvas/SeedCards/SunflowerSeed/Light", "move 2 -1");
         var preview = Game.Find("SunflowerSeedling(Clone)");
         Assert.Equal(new Vector3(2, -1, 0), preview.transform.position);
         Game.Run("click 2 -1", "move 3 3");
         Assert.Equal(new Vector3(2, -1, 0), preview.transform.position);
         Assert.Equal(26, SunValueManager.Instance.totalValue);
-        Game.Run("wait 3");
+        Game.Run("wait 3", "press Canvas/SeedCards/SunflowerSeed/Light", "click 3 0");
+        Assert.Single(Game.All<SunflowerScript>());
+        Assert.Equal(26, SunValueManager.Instance.totalValue);
         Assert.InRange(Game.Get<UnityEngine.UI.Image>("Canvas/SeedCards/SunflowerSeed/Mask").fillAmount, 0.5f, 0.65f);
         Game.Run("wait 5");
         Assert.True(Game.Find("Canvas/SeedCards/SunflowerSeed/Light").activeSelf);
 
-        Game.Run("press Canvas/SeedCards/SunflowerSeed", "rclick 4 0");
+        Game.Run("press Canvas/SeedCards/SunflowerSeed/Light", "rclick 4 0");
         Assert.Single(Game.All<SunflowerScript>());
         Assert.True(Game.Find("Canvas/SeedCards/SunflowerSeed/Light").activeSelf);
     }
