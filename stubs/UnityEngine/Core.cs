@@ -46,8 +46,9 @@ namespace UnityEngine
         public static void Destroy(Object obj, float t) => Engine.Destroy(obj, t);
         public static void DontDestroyOnLoad(Object target) => Engine.Keep(target);
 
-        public static T FindObjectOfType<T>() where T : Object => Engine.FindAll<T>().FirstOrDefault();
-        public static T[] FindObjectsOfType<T>() where T : Object => Engine.FindAll<T>().ToArray();
+        /// <summary>As in the engine, by instance ID: objects made at run time get ever lower IDs, so the newest comes first.</summary>
+        public static T FindObjectOfType<T>() where T : Object => FindObjectsOfType<T>().FirstOrDefault();
+        public static T[] FindObjectsOfType<T>() where T : Object => Engine.FindAll<T>().OrderByDescending(o => o.id).ToArray();
 
         public static T Instantiate<T>(T original, Transform parent) where T : Object => Engine.Instantiate(original, parent, null, null, false);
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object =>

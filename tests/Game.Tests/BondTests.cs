@@ -12,16 +12,20 @@ public class BondTests
         Game.Battle();
         Game.Buy("Pea");
         Game.PlaceFromBench(-5, 2);
+        Game.Buy("SnowPea");
         Game.Buy("Cactus");
-        Game.PlaceFromBench(-4, 2);
+        var benched = Game.All<Plantsx>().First(p => p.name.StartsWith("Cactus")).transform.position;
+        Game.Drag(benched.x, benched.y, -4, 2);
         Assert.Equal("射手2,尖刺1,绿叶2", Levels());
-        var shooter = Game.PlantIn("Field/Slot1-1");
+        // The effect goes to the plant of the bond made last: the placed cactus, not the snow pea left on the bench.
+        var shooter = Game.All<Plantsx>().First(p => p.name.StartsWith("Cactus")).gameObject;
         Assert.Equal(2, shooter.GetComponent<BondSs>().bondLevel);
         Assert.Equal(0.05f, shooter.GetComponent<PlantAttack>().damageIncreasePerUnit);
         Assert.Equal(0.15f, shooter.GetComponent<Plantsx>().addSpeed);
+        Assert.Equal(0f, Game.All<PlantAttack>().First(a => a.name.StartsWith("SnowPea")).damageIncreasePerUnit);
 
-        var badge = Game.All<BondItemUI>().First(b => b.bond == "尖刺");
-        int index = Game.All<BondItemUI>().ToList().IndexOf(badge) + 1;
+        var badges = Game.Find("Canvas/Bonds").GetComponentsInChildren<BondItemUI>().ToList();
+        int index = badges.FindIndex(b => b.bond == "尖刺") + 1;
         Game.Run($"press Canvas/Bonds/BondItem(Clone)[{index}]");
         Assert.True(Game.Find("Canvas/BondInfo").activeSelf);
         Assert.Equal("尖刺", Game.Text("Canvas/BondInfo/Name"));
