@@ -30,8 +30,6 @@ public static partial class BattleScene
         menu.togglePauseButtons = new[] { Noisy(Button("Hold", canvas, x: 1, y: -4.6f)) };
         var pause = Noisy(Button("Pause", canvas, x: 4.5f, y: 4.6f));
         pause.onClick.AddPersistentListener(Add<GamePause>(pause.gameObject, g => g.MenuController = menu), nameof(GamePause.TogglePause));
-        var restart = Noisy(Button("Restart", pauseMenu.transform));
-        restart.onClick.AddPersistentListener(Add<Kaishi>(restart.gameObject), nameof(Kaishi.ReloadScene));
 
         // Game speed.
         var speed = Ui("Speed", canvas, 2.5f, -4.6f);

@@ -25,7 +25,8 @@ public static partial class BattleScene
         MakePlants(p);
 
         var walker = new RuntimeAnimatorController("Zombie");
-        walker.AddState("Die", 1f, whileBool: "Die")
+        // The dying clip outlasts the 1 s fade that ends it, so a death plays once.
+        walker.AddState("Die", 2.5f, whileBool: "Die")
             .Event(0.2f, nameof(ZombieHealth.PlayFirstDeathSound))
             .Event(0.6f, nameof(ZombieHealth.PlaySecondDeathSound))
             .Event(1f, nameof(ZombieHealth.FadeOutAndDestroy));

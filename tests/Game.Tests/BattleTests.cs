@@ -142,6 +142,7 @@ public class BattleTests
         Assert.False(zombie.GetComponent<Collider2D>().enabled);
         Game.Run("wait 5");
         Assert.True(zombie == null);
+        Assert.Equal(2, Game.Log.ToString().Split("Audio/thud").Length);
     }
 
     [Fact]
