@@ -131,22 +131,26 @@ public static partial class BattleScene
         spawner.endOfWaveUI = Panel("EndOfWave", canvas, false);
         spawner.waves = new List<WaveData>
         {
-            Wave("1-1", 2, (prefabs["Zombie"], 1), (prefabs["BucketZombie"], 1)),
-            Wave("1-2", 2, (prefabs["Zombie"], 1), (prefabs["BucketZombie"], 1)),
-            Wave("1-3", 2, (prefabs["Zombie"], 2)),
-            Wave("1-4", 2, (prefabs["BucketZombie"], 1)),
+            Wave("1-1", 2, 12, (prefabs["Zombie"], 1), (prefabs["BucketZombie"], 1)),
+            Wave("1-2", 2, 12, (prefabs["Zombie"], 1), (prefabs["BucketZombie"], 1)),
+            Wave("1-3", 2, 12, (prefabs["Zombie"], 2)),
+            Wave("1-4", 2, 12, (prefabs["BucketZombie"], 1)),
         };
-        spawner.waves[0].showEndOfWaveUI = true;
+        // Stages 2 to 5 of short waves; the shop opens after each stage's fourth wave, the picks after its first.
+        for (int stage = 2; stage <= 5; stage++)
+            for (int wave = 1; wave <= 4; wave++)
+                spawner.waves.Add(Wave($"{stage}-{wave}", 1, 5, (prefabs[wave == 4 ? "BucketZombie" : "Zombie"], 1)));
+        foreach (var wave in spawner.waves) wave.showEndOfWaveUI = wave.waveName.EndsWith("-1");
         spawner.isEndless = true;
         BuildShop(prefabs, spawner);
         BuildEnhancements(spawner.endOfWaveUI);
     }
 
-    static WaveData Wave(string name, float interval, params (GameObject prefab, int count)[] zombies) => new WaveData
+    static WaveData Wave(string name, float interval, float duration, params (GameObject prefab, int count)[] zombies) => new WaveData
     {
         waveName = name,
         spawnInterval = interval,
-        waveDuration = 12,
+        waveDuration = duration,
         hintDuration = 2,
         prefabsToSpawn = zombies.Select(z => new WaveData.WavePrefab { prefab = z.prefab, count = z.count }).ToList(),
     };

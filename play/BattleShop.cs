@@ -105,14 +105,18 @@ public static partial class BattleScene
         foreach (var point in manager.spawnPoints)
             Button("Reroll" + point.name.Substring(5), panel.transform, manager, nameof(EnhancementManager.OnRefreshButtonClicked), point);
         manager.enhancementPrefabs = new List<EnhancementManager.EnhancementPrefab>();
-        string[][] names =
-        {
-            new[] { "攻击+5", "攻速+10%", "生命+100", "暴击+5%", "阳光+5" },
-            new[] { "攻击+15", "攻速+25%", "生命+300", "暴击+15%", "阳光+15" },
-        };
-        for (int level = 1; level <= names.Length; level++)
-            for (int i = 0; i < names[level - 1].Length; i++)
-                manager.enhancementPrefabs.Add(new EnhancementManager.EnhancementPrefab { prefab = Pick(names[level - 1][i]), level = level, code = $"L{level}-{i + 1}" });
+        // Twenty upgrades a level in four grades, so that five openings of one level, rerolls
+        // included, never leave a level without picks.
+        (string format, int amount)[] stats = { ("攻击+{0}", 5), ("攻速+{0}%", 10), ("生命+{0}", 100), ("暴击+{0}%", 5), ("阳光+{0}", 5) };
+        for (int level = 1; level <= 2; level++)
+            for (int grade = 1; grade <= 4; grade++)
+                for (int i = 0; i < stats.Length; i++)
+                    manager.enhancementPrefabs.Add(new EnhancementManager.EnhancementPrefab
+                    {
+                        prefab = Pick(string.Format(stats[i].format, stats[i].amount * ((level - 1) * 4 + grade))),
+                        level = level,
+                        code = $"L{level}-{(grade - 1) * stats.Length + i + 1}",
+                    });
     }
 
     static GameObject Pick(string name)

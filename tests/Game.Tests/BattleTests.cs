@@ -178,17 +178,14 @@ public class BattleTests
     }
 
     [Fact]
-    public void EndlessWavesFollowTheListWithGrowingHealth()
+    public void FiveStagesWithPicksThenEndlessWavesWithGrowingHealth()
     {
         Game.Battle();
-        Game.Run("wait 24");
-        EnhancementManager.Instance.OnEnhancementClicked();
-        Game.Run("wait 46", "press Canvas/TacoSpot/Taco(Clone)", "wait 1", "press Canvas/Shop/Shouxia", "wait 4");
-        Assert.Equal("阶段: 无尽-1", Game.Text("Canvas/Wave"));
-        Assert.All(Game.All<ZombieHealth>().Where(z => z.transform.position.x > 7), z => Assert.Equal(270, z.initialHealth));
-        Game.Run("wait 16");
-        Assert.Equal("阶段: 无尽-2", Game.Text("Canvas/Wave"));
-        Game.Run("wait 2");
-        Assert.Contains(Game.All<ZombieHealth>(), z => z.initialHealth == 324);
+        Assert.Equal(5, Game.PlayUntil("无尽-1").Count);
+        Game.Run("wait 3");
+        Assert.Equal(270, Game.All<ZombieHealth>().First().initialHealth);
+        Game.PlayUntil("无尽-2");
+        Game.Run("wait 3");
+        Assert.Equal(324, Game.All<ZombieHealth>().First().initialHealth);
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using UnityEngine;
@@ -56,6 +57,28 @@ static class Game
     {
         var from = Find("SjplantManager").GetComponentsInChildren<Plantsx>()[0].transform.position;
         Drag(from.x, from.y, x, y);
+    }
+
+    /// <summary>
+    /// Plays on until the wave text names that wave, taking the first end-of-wave pick and closing the
+    /// shop behind each taco; gives the picks of each opening.
+    /// </summary>
+    public static List<string[]> PlayUntil(string wave)
+    {
+        var openings = new List<string[]>();
+        for (int second = 0; Text("Canvas/Wave") != "阶段: " + wave; second++)
+        {
+            if (second > 600) throw new System.TimeoutException("never reached " + wave);
+            Run("wait 1");
+            var picks = Find("Canvas/EndOfWave").GetComponentsInChildren<Guanbiqianghua>().Select(g => g.name).ToArray();
+            if (picks.Length > 0)
+            {
+                openings.Add(picks);
+                Run($"press Canvas/EndOfWave/{picks[0]}");
+            }
+            if (Find("Canvas/TacoSpot/Taco(Clone)") != null) Run("press Canvas/TacoSpot/Taco(Clone)", "wait 1", "press Canvas/Shop/Shouxia");
+        }
+        return openings;
     }
 
     /// <summary>Drags with the mouse from one world point to another.</summary>

@@ -42,7 +42,7 @@ public class ShopTests
 
         Game.Run("press Canvas/Shop/Shouxia", "wait 3");
         Assert.False(Game.Find("Canvas/Shop").activeSelf);
-        Assert.Equal("阶段: 无尽-1", Game.Text("Canvas/Wave"));
+        Assert.Equal("阶段: 2-1", Game.Text("Canvas/Wave"));
     }
 
     [Fact]
@@ -109,7 +109,7 @@ public class ShopTests
         Game.Battle();
         var manager = EnhancementManager.Instance;
         var shown = new List<string>();
-        for (int opening = 0; opening < 10; opening++)
+        for (int opening = 0; opening < 30; opening++)
         {
             manager.uiPanel.SetActive(true);
             manager.OnUIActive(true);
@@ -119,7 +119,7 @@ public class ShopTests
             shown.AddRange(picks);
             manager.OnEnhancementClicked();
         }
-        Assert.Equal(10, shown.Count);
+        Assert.Equal(manager.enhancementPrefabs.Count, shown.Count);
     }
 
     [Fact]
