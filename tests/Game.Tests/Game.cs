@@ -2,6 +2,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>Drives the start's own scenes and host, as a player would, and reads back what happened.</summary>
 static class Game

@@ -10,10 +10,13 @@ public class LootTests
         Game.Battle();
         for (int draw = 0; draw < 50 && GameObject.Find("Diamond(Clone)") == null; draw++) Game.Run("press Canvas/Lottery");
         Assert.NotNull(GameObject.Find("Diamond(Clone)"));
+        // The diamond brings 1000 on top of the money shown and of the coins still in flight; each 888 is a gift.
+        int total = int.Parse(Game.Text("Canvas/Money")) + 1000 + Game.All<Coin>().Where(c => c.name != "Diamond(Clone)").Sum(c => (int)c.value);
+        int gifts = Game.All<GiftBox>().Length;
         Game.Run("wait 1.2");
         Assert.Null(GameObject.Find("Diamond(Clone)"));
-        int money = int.Parse(Game.Text("Canvas/Money"));
-        Assert.InRange(money, 0, 887);
+        Assert.Equal((total % 888).ToString(), Game.Text("Canvas/Money"));
+        Assert.Equal(gifts + total / 888, Game.All<GiftBox>().Length);
 
         var gift = Game.All<GiftBox>().OrderByDescending(g => g.transform.position.y).First();
         Game.Run("wait 1");

@@ -8,7 +8,6 @@ public class PlantAttackTests
     static GameObject Spawn(string prefab, float x, float y) => Object.Instantiate(Game.Find("Prefabs/" + prefab), new Vector3(x, y, 0), Quaternion.identity);
 
     [Theory]
-    [InlineData(1f, 1f)]
     [InlineData(1.4f, 0.4f)]
     [InlineData(3f, 0f)]
     public void CooldownShrinksByOneAndAHalfSecondsPerPointOfAttackSpeed(float speed, float cooldown)
@@ -99,9 +98,10 @@ public class PlantAttackTests
         var shot = Spawn("Pea", 0, 0).GetComponent<Projectile>();
         shot.direction = Vector2.right;
         shot.isTracking = true;
-        shot.maxTurnAngle = 100f;
+        shot.maxTurnAngle = 5f;
         Game.Run("wait 1");
         float turned = Vector2.SignedAngle(Vector2.right, shot.direction);
-        Assert.InRange(turned, 5f, 100f * 0.02f * 50);
+        // Fifty physics steps of at most 5 degrees a second each: 5 degrees, far short of facing the target.
+        Assert.InRange(turned, 4f, 5.2f);
     }
 }

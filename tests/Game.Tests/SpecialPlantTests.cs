@@ -64,18 +64,23 @@ public class SpecialPlantTests
     }
 
     [Fact]
-    public void CannonStrikesTheMostCrowdedSpotAfterFiveAttacks()
+    public void CannonStrikesTheMostCrowdedSpotAtItsAttackThreshold()
     {
         Game.Battle();
         Game.Buy("Ymjnp");
-        var cannon = Place(FirstZombieRow(), 1);
+        int row = FirstZombieRow();
+        var cannon = Place(row, 1);
         Game.Run("wait 2");
         var attack = cannon.GetComponent<PlantAttack>();
         Assert.Equal(40, attack.attackThreshold);
         Assert.InRange(attack.attackCount, 1, 2);
+        // Three zombies close together in another row, away from the lone one the cannon shoots at.
+        int crowded = row == 5 ? 1 : 5;
+        foreach (float x in new[] { 6f, 6.5f, 7f })
+            Object.Instantiate(Game.Find("Prefabs/Zombie"), new Vector3(x, BattleScene.RowY(crowded), 0), Quaternion.identity);
         attack.attackCount = 39;
         Game.Run("wait 4");
-        Assert.NotNull(GameObject.Find("Target(Clone)"));
+        Assert.Equal(BattleScene.RowY(crowded), GameObject.Find("Target(Clone)").transform.position.y);
         Assert.Contains("Projectile Damage: 5 (Base: 5,", Game.Log.ToString());
     }
 
