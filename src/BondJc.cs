@@ -18,7 +18,8 @@ public class BondJc : MonoBehaviour, IBondEffect
 
     public void ApplyEffect(GameObject plant)
     {
-        if (bondLevel > 0)
+        // Level 0 runs through as well, so a lost bond takes back the penetration and attack bonus.
+        if (bondLevel >= 0)
         {
             Debug.Log($"Applying bond effect: {bondName} (Level: {bondLevel}) to plant: {plant.name}");
             var plantAttack = plant.GetComponent<PlantAttack>();
@@ -68,7 +69,7 @@ public class BondJc : MonoBehaviour, IBondEffect
                 }
 
                 // Levels 1-2 give 50%, 3-4 give 70%, and 5 and up give 100% penetration. Code 2003
-                // also gains 10, 20 or 40 attack.
+                // also gains 10, 20 or 40 attack. Level 0 gives none of them.
                 plantAttack.canPenetrate = canPenetrate;
                 plantAttack.penetrationProbability = penetrationProbability;
                 plantsx.attackPower += attackPowerIncrease;

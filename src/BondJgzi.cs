@@ -41,7 +41,8 @@ public class BondJgzi : MonoBehaviour, IBondEffect
 
     public void ApplyEffect(GameObject plant)
     {
-        if (bondLevel > 0)
+        // Level 0 runs through as well, so a lost bond takes back the stored increase.
+        if (bondLevel >= 0)
         {
             Debug.Log($"Applying bond effect: {bondName} (Level: {bondLevel}) to plant: {plant.name}");
             var plantsx = plant.GetComponent<Plantsx>();
@@ -52,7 +53,7 @@ public class BondJgzi : MonoBehaviour, IBondEffect
                 plantsx.attackPower -= lastAttackPowerIncrease;
                 int attackPowerIncrease = 0;
 
-                // For example, level 6 with 3 rewards gives 15 + 4 × 3 = 27. Level 1 gives 0,
+                // For example, level 6 with 3 rewards gives 15 + 4 × 3 = 27. Levels 0 and 1 give 0,
                 // which clears any earlier increase.
                 if (bondLevel >= 9)
                 {

@@ -26,11 +26,12 @@ public class BondZz : MonoBehaviour, IBondEffect
         // 检查植物身上是否已存在层级，如果已经有了，先移除已有层级的效果
         if (plantEffects.ContainsKey(plant))
         {
-            // The old bonus is subtracted before the new one is added; without this, each reapply
-            // would stack another bonus on the plant.
+            // The old bonus is subtracted and its entry dropped before the new one is added; without
+            // this, each reapply would stack another bonus on the plant.
             var currentBond = plantEffects[plant];
             int oldLevel = currentBond.level;
             RemoveEffect(plant, oldLevel);  // 移除已有的层级效果
+            plantEffects.Remove(plant);
         }
 
         // 应用新的追踪效果
@@ -73,8 +74,8 @@ public class BondZz : MonoBehaviour, IBondEffect
         {
             // 如果层级为0，表示需要清除层级效果
             RemoveEffect(plant, bondLevel);  // 移除层级效果
-            // The prior bonus was already subtracted above, so this call finds nothing left to
-            // remove except the stale entry.
+            // The prior bonus was already subtracted and its entry dropped above, so this call finds
+            // nothing left to remove.
             plantEffects.Remove(plant);  // 从字典中清除该植物
         }
     }

@@ -201,7 +201,8 @@ public class Card : MonoBehaviour
 
     public void OnPointerClick()
     {
-        if (!wantPlace)
+        // Only a ready card, cooled down and with enough sun, starts a placement.
+        if (!wantPlace && cardState == CardState.Ready)
         {
             WantPlace = true;
             TransitionToWaitingPlant();

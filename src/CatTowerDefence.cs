@@ -46,6 +46,7 @@ public class Plantsx : MonoBehaviour
     private const float maxAttackSpeed = 5.0f; // 最大攻击速度
 
     private PlantAttack plantAttack;
+    private bool archerAddedAttackLine; // set when the 射手 bond added the plant's attack line
     private float lastAttackTime;
     private float chocolateAttackSpeedBonus;
 
@@ -203,6 +204,7 @@ public class Plantsx : MonoBehaviour
                 if (plantAttack.attackLines.Count == 0)
                 {
                     plantAttack.AddAttackLine(0);
+                    archerAddedAttackLine = true;
                 }
             }
         }
@@ -218,7 +220,9 @@ public class Plantsx : MonoBehaviour
             }
             if (bond == "射手" && plantAttack != null)
             {
-                plantAttack.attackLines.RemoveAt(0);
+                // Only the line the bond added goes; a line the plant had of its own stays.
+                if (archerAddedAttackLine) plantAttack.attackLines.RemoveAt(0);
+                archerAddedAttackLine = false;
 
                 plantAttack.ResetAttackLineLength();
 
@@ -286,6 +290,9 @@ public class SjplantManager : MonoBehaviour
     public List<GameObject> TwoStarPlantPrefabs => twoStarPlantPrefabs;
     public List<GameObject> ThreeStarPlantPrefabs => threeStarPlantPrefabs;
 
+    // Plants already taken by a running merge; a later scan leaves them out.
+    private readonly HashSet<Plantsx> mergingPlants = new HashSet<Plantsx>();
+
     // 初始化单例
     void Awake()
     {
@@ -327,7 +334,7 @@ public class SjplantManager : MonoBehaviour
         {
             // 获取当前位置上的植物组件
             Plantsx plant = position.GetComponentInChildren<Plantsx>();
-            if (plant != null)
+            if (plant != null && !mergingPlants.Contains(plant))
             {
                 // 以植物名称分类
                 string plantName = plant.plantname;
@@ -343,10 +350,12 @@ public class SjplantManager : MonoBehaviour
         foreach (var group in plantGroups)
         {
             // Every name group with three or more plants starts its own upgrade coroutine during
-            // this one pass.
+            // this one pass; three of them merge, and a fourth waits for a later scan.
             if (group.Value.Count >= 3)
             {
-                StartCoroutine(UpgradePlantsWithDelay(group.Key, group.Value));
+                var three = group.Value.GetRange(0, 3);
+                mergingPlants.UnionWith(three);
+                StartCoroutine(UpgradePlantsWithDelay(group.Key, three));
             }
         }
     }
@@ -371,6 +380,13 @@ public class SjplantManager : MonoBehaviour
                 yield break;
         }
 
+        // The prefab is checked before the old plants go, so a missing prefab loses none of them.
+        if (newPrefab == null)
+        {
+            Debug.LogError($"未能获取星级为{currentLevel}，索引为{index}的预制体。");
+            yield break; // 返回，不再继续后续步骤
+        }
+
         // 销毁旧植物
         foreach (var plant in plantsToDestroy)
         {
@@ -391,14 +407,6 @@ public class SjplantManager : MonoBehaviour
 
         // 延迟0.1秒
         yield return new WaitForSeconds(0.1f);
-
-        // The prefab is checked only after the old plants are gone. A missing prefab therefore
-        // loses the merged plants.
-        if (newPrefab == null)
-        {
-            Debug.LogError($"未能获取星级为{currentLevel}，索引为{index}的预制体。");
-            yield break; // 返回，不再继续后续步骤
-        }
 
         // 寻找可用位置并创建新植物
         Transform availablePosition = GetNextAvailablePosition();
@@ -694,10 +702,14 @@ public class SunflowerScript : MonoBehaviour
     public float fadeInDuration = 1f; // Duration of the fade-in effect
     public float fadeOutDuration = 1f; // Duration of the fade-out effect
 
+    // Recorded once, before the first highlight, so an overlapping cycle never takes a tint for an
+    // original colour.
+    private readonly Dictionary<Renderer, Color> originalColors = new Dictionary<Renderer, Color>();
+
     void Start()
     {
         // A new highlight cycle starts every interval. If a fade-in plus fade-out takes longer
-        // than the interval, cycles overlap.
+        // than the interval, cycles overlap; the last to end restores the original colours.
         InvokeRepeating("StartSpawnSequence", initialDelay, spawnInterval);
     }
 
@@ -710,11 +722,10 @@ public class SunflowerScript : MonoBehaviour
     {
         // Get all child renderers and store their original colors
         Renderer[] renderers = GetComponentsInChildren<Renderer>();
-        Dictionary<Renderer, Color> originalColors = new Dictionary<Renderer, Color>();
 
         foreach (Renderer renderer in renderers)
         {
-            if (renderer != null)
+            if (renderer != null && !originalColors.ContainsKey(renderer))
             {
                 // Accessing .material gives each renderer its own material instance, so the tint
                 // does not leak into shared materials.
@@ -890,7 +901,7 @@ public class ZombieSpawner : MonoBehaviour
             // 生成当前波次的所有预制体
             spawnedPrefabs.Clear();
             generationCompleted = false;
-            StartCoroutine(SpawnPrefabs(currentWave));
+            Coroutine spawning = StartCoroutine(SpawnPrefabs(currentWave));
 
             // 等待当前波次的持续时间结束，并检查所有生成的预制体是否已被销毁
             bool waveCompleted = false;
@@ -915,6 +926,8 @@ public class ZombieSpawner : MonoBehaviour
                     yield return null;
                 }
             }
+            // A wave ended by its duration spawns no more, so it cannot add to or end the next one.
+            StopCoroutine(spawning);
 
             if (waveCompleted)
             {
@@ -1115,6 +1128,7 @@ public class ZombieSpawner : MonoBehaviour
             Button closeButton = shopUI.transform.Find("Shouxia").GetComponent<Button>();
             if (closeButton != null)
             {
+                closeButton.onClick.RemoveListener(OnShopUIClosed); // one listener, however often the shop opens
                 closeButton.onClick.AddListener(OnShopUIClosed);
             }
         }

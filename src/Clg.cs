@@ -39,10 +39,12 @@ public class Clg : MonoBehaviour
 
     void CheckForZombies()
     {
-        // Only colliders on the Zombie layer are searched; shortestDistance restarts at infinity
+        // Only colliders on the Zombie layer are searched; shortestDistance and the target restart
         // on every scan.
         Collider2D[] zombies = Physics2D.OverlapCircleAll(rayOrigin.position, detectionRadius, LayerMask.GetMask("Zombie"));
         float shortestDistance = Mathf.Infinity;
+        nearestZombieWithTie = null; // a target from an earlier scan is only kept if still in range
+        nearestTieTransform = null;
 
         foreach (Collider2D zombie in zombies)
         {

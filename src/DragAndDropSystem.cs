@@ -21,6 +21,7 @@ public class DragAndDropSystem : MonoBehaviour
     /// Maps an equipped item to the parent it was dragged from, used when the item must go back.
     /// </summary>
     private Dictionary<GameObject, Transform> originalPositions = new Dictionary<GameObject, Transform>(); // 记录原始位置
+    private Dictionary<GameObject, Vector3> originalLocalPositions = new Dictionary<GameObject, Vector3>(); // each item's own
 
     private void Awake()
     {
@@ -134,6 +135,7 @@ public class DragAndDropSystem : MonoBehaviour
                 // Records where the drag started so destroying the plant can send the item back
                 // there.
                 originalPositions[item] = originalParent;
+                originalLocalPositions[item] = originalLocalPosition;
 
                 // Off the battle field the plant is removed and re-added to the bond display so
                 // the newly granted bond is counted.
@@ -243,9 +245,8 @@ public class DragAndDropSystem : MonoBehaviour
                 StartCoroutine(SmoothMove(item, originalParent.position, () =>
                 {
                     item.transform.SetParent(originalParent);
-                    // Uses the local position saved at the latest drag start, which may belong to
-                    // another item.
-                    item.transform.localPosition = originalLocalPosition;
+                    // Uses the local position saved when this item was equipped.
+                    item.transform.localPosition = originalLocalPositions[item];
 
                     Collider2D collider2D = item.GetComponent<Collider2D>();
                     if (collider2D != null)

@@ -86,15 +86,15 @@ public class EnhancementManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Every level present has an equal chance, however many upgrades it holds. An empty list makes
-    /// ElementAt throw.
+    /// Every level with an upgrade not yet removed has an equal chance, however many it holds. An
+    /// empty list, or one whose upgrades are all removed, makes ElementAt throw.
     /// </summary>
     private int GetRandomLevel()
     {
         HashSet<int> levels = new HashSet<int>();
         foreach (var itemPrefab in enhancementPrefabs)
         {
-            levels.Add(itemPrefab.level);
+            if (!destroyedCodes.Contains(itemPrefab.code)) levels.Add(itemPrefab.level);
         }
         int randomIndex = UnityEngine.Random.Range(0, levels.Count);
         // HashSet order is not guaranteed, but any order still gives each level equal odds.

@@ -15,6 +15,9 @@ public class Jinzhanhua : MonoBehaviour
 
     private float spawnInterval;
     private Coroutine spawnCoroutine;
+    // Recorded once, before the first highlight, so an overlapping sequence never takes a tint for
+    // an original colour.
+    private readonly System.Collections.Generic.Dictionary<Renderer, Color> originalColors = new System.Collections.Generic.Dictionary<Renderer, Color>();
 
     private void OnEnable()
     {
@@ -46,7 +49,8 @@ public class Jinzhanhua : MonoBehaviour
         yield return new WaitForSeconds(spawnInterval);
 
         // A new sequence starts every interval without waiting for the previous one. With the
-        // default 1 s interval and 2 s of fades, sequences overlap.
+        // default 1 s interval and 2 s of fades, sequences overlap; the last to end restores the
+        // original colours.
         while (true)
         {
             StartSpawnSequence();
@@ -78,10 +82,9 @@ public class Jinzhanhua : MonoBehaviour
         Renderer[] renderers = GetComponentsInChildren<Renderer>();
 
         // 保存原始颜色
-        var originalColors = new System.Collections.Generic.Dictionary<Renderer, Color>();
         foreach (var renderer in renderers)
         {
-            if (renderer != null)
+            if (renderer != null && !originalColors.ContainsKey(renderer))
             {
                 // Reading .material gives each renderer its own material instance, so tinting this
                 // plant leaves others using the same asset unchanged.

@@ -69,8 +69,9 @@ public class LineProjectile : MonoBehaviour
     }
     
     /// <summary>
-    /// Moves the visual from origin to the line end over the duration, then waits 1.5 seconds
-    /// before destroying this object, which also stops any knockback coroutines still running.
+    /// Moves the visual from origin to the line end over the duration and removes it, then waits
+    /// 1.5 seconds before destroying this object, which also stops any knockback coroutines still
+    /// running.
     /// </summary>
     IEnumerator MoveAndDestroyVisualEffect(float duration)
     {
@@ -94,6 +95,7 @@ public class LineProjectile : MonoBehaviour
         if (visualEffectInstance != null)
         {
             visualEffectInstance.transform.position = targetPosition;
+            Destroy(visualEffectInstance); // the visual goes once it reaches the line end
             visualEffectInstance = null;
         }
 
@@ -160,6 +162,7 @@ public class LineProjectile : MonoBehaviour
     private IEnumerator DelayedSmoothKnockback(Zombie zombieScript)
     {
         yield return new WaitForSeconds(knockbackDelay);
+        if (zombieScript == null) yield break; // killed and removed during the delay
 
         float adjustedKnockback = knockbackDistance;
         if (zombieScript.isLaunched)
@@ -183,6 +186,7 @@ public class LineProjectile : MonoBehaviour
             zombieScript.transform.position = Vector3.Lerp(startPosition, endPosition, elapsedTime / knockbackDuration);
             elapsedTime += Time.deltaTime;
             yield return null;
+            if (zombieScript == null) yield break; // the zombie died and was removed mid-push
         }
 
         zombieScript.transform.position = endPosition;

@@ -399,7 +399,7 @@ public class PlantAttack : MonoBehaviour
 
         // Arcing projectiles get no velocity here; straight shots are launched along the aim
         // direction at the prefab's speed.
-        if (!useProjectileArc)
+        if (!useProjectileArc && projectileScript != null)
         {
             projectile.GetComponent<Rigidbody2D>().velocity = direction.normalized * projectileScript.speed;
         }

@@ -174,7 +174,7 @@ public class PlantingSystem : MonoBehaviour
 
     /// <summary>
     /// The first slot under the cursor wins; an empty slot gets a hint, an occupied one only an
-    /// arrow, and leaving all slots removes the hint.
+    /// arrow, and reaching an occupied slot or leaving all slots removes the hint.
     /// </summary>
     private void CheckForPlantingPosition(Vector3 worldPos)
     {
@@ -183,6 +183,8 @@ public class PlantingSystem : MonoBehaviour
             {
                 if (position.childCount > 0)
                 {
+                    // The hint of the empty slot left behind goes; the hint's own slot keeps it.
+                    if (currentHint != null && currentHint.transform.parent != position) HideHint();
                     if (!isDragging)
                     {
                         GameObject existingPlant = position.GetChild(0).gameObject;
@@ -327,7 +329,7 @@ public class PlantingSystem : MonoBehaviour
                 // 放置或移动的条件检查
                 bool canPlaceOrMove =
                 !isBattlePosition && (maxPlantsReached || samePlantCount >= 5) && !(sameTypeFound && samePlantCount < 5)
-                                   ? (!isOriginalPositionBattle && !isBattlePosition ? false
+                                   ? (!isOriginalPositionBattle && !isBattlePosition ? true
                                    : isOriginalPositionBattle && !isBattlePosition ? false
                                    : true)
                                    : true;
@@ -338,8 +340,8 @@ public class PlantingSystem : MonoBehaviour
                 {
                     MovePlantToTarget(currentFollowingPlant, parentTransform);
 
-                    // Bookkeeping changes only when the plant crosses between battle and storage;
-                    // moves within the same kind of slot leave the counts unchanged.
+                    // Counts change only when the plant crosses between battle and storage; a move
+                    // within the field only moves its entry in the slot map.
                     if (isOriginalPositionBattle && !isBattlePosition)
                     {
                         NotifyPlantPlaced(currentFollowingPlant, parentTransform);
@@ -351,6 +353,11 @@ public class PlantingSystem : MonoBehaviour
                         // Evolution is tried after the plant leaves storage.
                         sjplantManager.TryUpgradePlants(); // 进化
 
+                    }
+                    else if (!isOriginalPositionBattle && !isBattlePosition)
+                    {
+                        plantedPlants.Remove(originalParent);
+                        plantedPlants[parentTransform] = currentFollowingPlant;
                     }
 
                     PlayPlantSound();

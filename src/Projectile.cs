@@ -53,6 +53,7 @@ public class Projectile : MonoBehaviour
 
     public bool spawnAnotherProjectileOnDestroy;
     public GameObject secondaryProjectilePrefab; // 引用第二个Projectile Prefab
+    private bool isDestroyed; // set by the first DestroyProjectile; the object goes at the end of the frame
     public float shadowYOffset = -0.5f;
     private AudioManager audioManager;
     
@@ -62,8 +63,8 @@ public class Projectile : MonoBehaviour
         rb = GetComponent<Rigidbody2D>();
         trackingTimer = 0f;
 
-        // Hard lifetime limit; any later DestroyProjectile call just destroys again, and the
-        // secondary shot can spawn more than once if both fire.
+        // Hard lifetime limit; a DestroyProjectile call after the first does nothing, so the
+        // secondary shot spawns once.
         Invoke("DestroyProjectile", lifeTime);
         transform.rotation = Quaternion.Euler(0, 0, launchAngle);
         
@@ -215,7 +216,8 @@ public class Projectile : MonoBehaviour
 
     void OnTriggerEnter2D(Collider2D other)
     {
-        if (other.CompareTag("Zombie"))
+        // A shot already used up hits nothing more, even when further zombies enter in the same step.
+        if (!isDestroyed && other.CompareTag("Zombie"))
         {
             Zombie zombieScript = other.GetComponent<Zombie>();
             ZombieHealth zombieHealth = other.GetComponent<ZombieHealth>();
@@ -279,7 +281,8 @@ public class Projectile : MonoBehaviour
                 adjustedKnockback += 15f;
             }
 
-            StartCoroutine(SmoothKnockback(zombieScript, adjustedKnockback));
+            // Run on the zombie, so the push goes on after this shot is destroyed.
+            zombieScript.StartCoroutine(SmoothKnockback(zombieScript, adjustedKnockback));
         }
     }
     
@@ -345,7 +348,8 @@ public class Projectile : MonoBehaviour
 
     public void DestroyProjectile()
     {
-        
+        if (isDestroyed) return;
+        isDestroyed = true;
         if (spawnAnotherProjectileOnDestroy && secondaryProjectilePrefab != null)
         {
             GameObject secondaryProjectile = Instantiate(secondaryProjectilePrefab, transform.position, Quaternion.identity);

@@ -33,16 +33,18 @@ public class RefreshHandler : MonoBehaviour
     private List<GameObject> collectedEquipments = new List<GameObject>();  // 用于存储已经回收的装备对象
     private int luckLevel;
 
-    private Dictionary<GameObject, int> originalSortingOrders = new Dictionary<GameObject, int>();
+    private Dictionary<SpriteRenderer, int> originalSortingOrders = new Dictionary<SpriteRenderer, int>();
 
     /// <summary>
-    /// Each enable raises luck by one, capped at 5, then refreshes for free without a sun check.
+    /// Each enable raises luck by one, capped at 5, then refreshes for free without a sun check; the
+    /// refresh button waits until that refresh is done.
     /// </summary>
     void OnEnable()
     {
         // 增加幸运等级
 
         SetLuckLevel(luckLevel + 1);
+        refreshButton.interactable = false;
         StartCoroutine(RefreshCoroutine(refreshButton));
     }
     void Start()
@@ -263,7 +265,7 @@ public class RefreshHandler : MonoBehaviour
         foreach (var renderer in obj.GetComponentsInChildren<SpriteRenderer>(true))
         {
             // 存储原始排序值
-            originalSortingOrders[obj] = renderer.sortingOrder;
+            originalSortingOrders[renderer] = renderer.sortingOrder;
             renderer.sortingLayerName = sortingLayerName;  // 修改排序
             renderer.sortingOrder = 0;  // 设置排序
         }
@@ -272,15 +274,15 @@ public class RefreshHandler : MonoBehaviour
 
     private void RestoreSortingOrder(GameObject obj)
     {
-        if (originalSortingOrders.ContainsKey(obj))
+        foreach (var renderer in obj.GetComponentsInChildren<SpriteRenderer>(true))
         {
-            foreach (var renderer in obj.GetComponentsInChildren<SpriteRenderer>(true))
+            if (originalSortingOrders.ContainsKey(renderer))
             {
                 // Collected items go to the "Sun" layer rather than back to their prefab's layer.
                 renderer.sortingLayerName = "Sun";  // 恢复到原始的排序
-                renderer.sortingOrder = originalSortingOrders[obj];
+                renderer.sortingOrder = originalSortingOrders[renderer];
+                originalSortingOrders.Remove(renderer);
             }
-            originalSortingOrders.Remove(obj);
         }
     }
 }

@@ -146,12 +146,15 @@ void Update()
     }
 
     // Handling state transitions
+    // The sequence clears isNauseous only after its row move, so a new one starts only after that,
+    // and it takes over from the previous one's last wait.
     if (isNauseous != wasNauseous && isNauseous)
     {
-        StartCoroutine(ApplyNauseousEffect());
+        if (nauseousCoroutine != null) StopCoroutine(nauseousCoroutine);
+        nauseousCoroutine = StartCoroutine(ApplyNauseousEffect());
     }
-    // ApplyEffect(Launch) already starts LaunchCoroutine and sets isLaunched in the same frame, so
-    // this edge can fire on the next Update and start a second launch.
+    // ApplyEffect(Launch) starts its own LaunchCoroutine and marks the edge as seen; this one
+    // starts a launch when isLaunched is set directly.
     if (isLaunched != wasLaunched && isLaunched)
     {
         StartCoroutine(LaunchCoroutine());
@@ -175,6 +178,9 @@ void Update()
     }
     else if (isCharming)
     {
+        // Charm never resets the state, so the overlays of effects that ended are hidden here.
+        if (butterObject != null) butterObject.SetActive(false);
+        if (iceObject != null) iceObject.SetActive(false);
         ApplyCharmEffect();
     }
     else if (!isNauseous && !isLaunched)
@@ -197,6 +203,7 @@ void Update()
     private void ApplyFreezeEffect()
     {
         animator.speed = 0;
+        if (butterObject != null) butterObject.SetActive(false);
         if (iceObject != null) iceObject.SetActive(true);
         Color freezeColor = new Color(0.5f, 0.7f, 1f, 1f);
         // The overlay sprites keep their own colours; only the body parts are tinted.
@@ -206,6 +213,8 @@ void Update()
     private void ApplySlowEffect()
     {
         if (!isButtered && !isFrozen) animator.speed = 0.5f;
+        if (butterObject != null) butterObject.SetActive(false);
+        if (iceObject != null) iceObject.SetActive(false);
         Color slowColor = new Color(0.5f, 0.7f, 1f, 1f);
         SetColor(slowColor, "Shadow", "Butter", "Ice");
     }
@@ -446,10 +455,9 @@ void Update()
                 break;
 
             case ZombieEffect.Nauseous:
-                if (nauseousCoroutine != null) StopCoroutine(nauseousCoroutine);
+                // Update starts the sequence on the flag's rising edge, and the sequence clears the
+                // flag after its row move; a repeat while it runs changes nothing.
                 isNauseous = true;
-                // nauseousDuration is used here, not the duration argument.
-                nauseousCoroutine = StartCoroutine(ResetEffectCoroutine(isNauseous, nauseousDuration, () => isNauseous = false));
                 break;
 
             case ZombieEffect.Launch:
@@ -458,6 +466,7 @@ void Update()
                 {
                     if (launchCoroutine != null) StopCoroutine(launchCoroutine);
                     isLaunched = true;
+                    wasLaunched = true;
                     launchCoroutine = StartCoroutine(LaunchCoroutine());
                 }
                 break;
@@ -500,6 +509,8 @@ void Update()
             transform.position = new Vector3(transform.position.x, newY, startPosition.z);
             yield return null;
         }
+        // The loop can end with t still below 1, so the zombie is set back on its row exactly.
+        transform.position = new Vector3(transform.position.x, startPosition.y, startPosition.z);
 
         // Restore animations and reset launch status
         animator.speed = 1;

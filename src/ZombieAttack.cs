@@ -45,8 +45,8 @@ public class ZombieAttack : MonoBehaviour
         // Perform an overlap box detection within the range
         Collider2D[] hits = Physics2D.OverlapBoxAll(detectionPosition, detectionSize, 0f);
 
-        // The zombie's own collider counts as a hit, so this empty-hits branch may seldom run. The
-        // target stays set when only non-plants are found.
+        // The zombie's own collider counts as a hit, so this empty-hits branch may seldom run; the
+        // attack also stops after the loop when no plant is found.
         if (hits.Length == 0)
         {
             // Clear target if no plants are found
@@ -70,6 +70,10 @@ public class ZombieAttack : MonoBehaviour
                 }
             }
         }
+
+        // No plant in the box, for example after the target was eaten: stop attacking.
+        StopAttack();
+        targetPlant = null;
     }
 
     void StartAttack()

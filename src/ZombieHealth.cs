@@ -170,23 +170,20 @@ public class ZombieHealth : MonoBehaviour, Destroyable
     }
 
     /// <summary>
-    /// Each tick removes 2.5% of the 33% threshold, truncated to int; with initialHealth 100 that
-    /// is (int)0.825 = 0, so health never drops and the loop keeps running.
+    /// Each tick removes 2.5% of the 33% threshold, truncated to int but at least 1: with
+    /// initialHealth 100 that is 1 a tick.
     /// </summary>
     private IEnumerator BleedRoutine()
     {
         float diaox = healthThreshold33Percent * 0.025f;
         while (currentHealth > 0)
         {
-            currentHealth -= (int)diaox;
+            currentHealth -= Mathf.Max(1, (int)diaox);
 
-            // OnDestroyed may fire here as well as in Die, because Die has already raised it when
-            // bleeding began.
+            // Die has already raised OnDestroyed when bleeding began, so it is not raised again.
             if (currentHealth <= healthThreshold07Percent && !isDead)
             {
                 PlayDeathAnimation();
-                OnDestroyed?
-                   .Invoke();
             }
 
             yield return new WaitForSeconds(0.1f);  // 每0.1秒减血一次，可以调整

@@ -41,13 +41,13 @@ public class Zwjc : MonoBehaviour
         else
         {
             _instance = this;
+            // Reset here, not in Start, so increments made before Start runs are kept.
+            addPower = 0;
         }
     }
 
     private void Start()
     {
-        // Increments made before this Start runs are discarded.
-        addPower = 0;
     }
 
     private void Update()

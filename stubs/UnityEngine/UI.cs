@@ -26,6 +26,7 @@ namespace UnityEngine.Events
         [SerializeField] List<PersistentCall> persistentCalls = new List<PersistentCall>();
         [NonSerialized] readonly List<UnityAction> listeners = new List<UnityAction>();
         public void AddListener(UnityAction call) => listeners.Add(call);
+        public void RemoveListener(UnityAction call) => listeners.Remove(call);
 
         /// <summary>What the inspector did: a call of the target's method, with a fixed object argument or none.</summary>
         public void AddPersistentListener(Object target, string method, Object argument = null) =>

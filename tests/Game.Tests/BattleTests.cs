@@ -32,6 +32,13 @@ public class BattleTests
         bench = Game.Find("SjplantManager").GetComponentsInChildren<Plantsx>();
         Assert.Equal(new[] { "Nut_3" }, bench.Select(p => p.plantname));
         Assert.Equal(1200, bench[0].health);
+
+        // A fourth bought while three merge stays as it is.
+        SunValueManager.Instance.totalValue += 24;
+        for (int i = 0; i < 4; i++) Game.Buy("Nut");
+        Game.Run("wait 1");
+        bench = Game.Find("SjplantManager").GetComponentsInChildren<Plantsx>();
+        Assert.Equal(new[] { "Nut_1", "Nut_2", "Nut_3" }, bench.Select(p => p.plantname).OrderBy(n => n));
     }
 
     [Fact]
@@ -54,6 +61,16 @@ public class BattleTests
         Assert.Null(Game.PlantIn("Field/Slot3-1"));
         Assert.Equal(bench[2].transform.parent, Game.Find("SjplantManager/Bench3").transform);
         Assert.Equal("种植种类：2/2", PlantingSystem.Instance.levelText.text);
+
+        // A plant moved within the field is still counted after another takes its old slot.
+        Game.Drag(-5, BattleScene.RowY(1), -4, BattleScene.RowY(1));
+        Game.Run("wait 0.6");
+        SunValueManager.Instance.totalValue += 40;
+        while (SunValueManager.Instance.currentLevel < 3) Game.Run("press Canvas/BuyExperience");
+        var garlic = bench[2].transform.position;
+        Game.Drag(garlic.x, garlic.y, -5, BattleScene.RowY(1));
+        while (SunValueManager.Instance.currentLevel < 4) Game.Run("press Canvas/BuyExperience");
+        Assert.Equal("种植种类：3/4", PlantingSystem.Instance.levelText.text);
     }
 
     [Fact]
@@ -68,6 +85,17 @@ public class BattleTests
         Game.Drag(-4, 1, -2, BattleScene.BenchY);
         Assert.NotNull(Game.PlantIn("SjplantManager/Bench4"));
         Assert.False(Game.Get<PlantAttack>("SjplantManager/Bench4/Pea_1(Clone)").enabled);
+
+        // Over an empty slot, then on to the occupied one beside it: the plant goes back.
+        Game.Run("wait 0.6");
+        Game.Drag(-2, BattleScene.BenchY, -4, 1);
+        Game.Buy("Nut");
+        Game.Run("wait 0.6");
+        var nut = Game.All<Plantsx>().Single(p => p.name.StartsWith("Nut")).transform;
+        var bench = nut.parent;
+        Game.Run($"down {nut.position.x} {nut.position.y}", "move -5 1", "move -4 1", "up -4 1");
+        Assert.Null(Game.PlantIn("Field/Slot2-1"));
+        Assert.Same(bench, nut.parent);
     }
 
     [Fact]
@@ -121,8 +149,11 @@ public class BattleTests
         Game.Run("wait 26");
         var plant = Game.PlantIn($"Field/Slot{row}-1").GetComponent<PlantHealth>();
         Assert.InRange(plant.currentHealth, 1, 399);
+        var zombie = FirstZombie();
         Game.Run("wait 10");
         Assert.Null(Game.PlantIn($"Field/Slot{row}-1"));
+        // The zombie stopped biting and walked on past the slot, to the end of its row.
+        Assert.True(zombie == null || zombie.transform.position.x < -5);
     }
 
     [Fact]
@@ -143,6 +174,21 @@ public class BattleTests
         Game.Run("wait 5");
         Assert.True(zombie == null);
         Assert.Equal(2, Game.Log.ToString().Split("Audio/thud").Length);
+    }
+
+    [Fact]
+    public void ZombieOfDefaultHealthBleedsOutOnceItsHeadIsOff()
+    {
+        Game.Battle();
+        var zombie = Object.Instantiate(Game.Find("Prefabs/Zombie"), new Vector3(6, 0, 0), Quaternion.identity).GetComponent<ZombieHealth>();
+        zombie.initialHealth = 100;
+        int destroyedEvents = 0;
+        zombie.OnDestroyed += () => destroyedEvents++;
+        Game.Run("wait 0.1");
+        zombie.TakeDamage(70);
+        Game.Run("wait 6");
+        Assert.True(zombie == null);
+        Assert.Equal(1, destroyedEvents);
     }
 
     [Fact]

@@ -37,6 +37,23 @@ public class BondTests
     }
 
     [Fact]
+    public void BondsTakeTheirBonusBackAtLevelZero()
+    {
+        Game.Battle();
+        Game.Buy("Spikeweed");
+        Game.PlaceFromBench(-5, 2);
+        var plant = Game.All<Plantsx>().First(p => p.name.StartsWith("Spikeweed"));
+        int attack = plant.attackPower - 10;
+        float rate = plant.criticalRate;
+        var bonds = new IBondEffect[] { plant.GetComponent<BondJc>(), plant.gameObject.AddComponent<BondZz>(), plant.gameObject.AddComponent<BondJgzi>() };
+        foreach (var bond in bonds.Skip(1)) { bond.SetBondLevel(2); bond.ApplyEffect(plant.gameObject); }
+        foreach (var bond in bonds) { bond.SetBondLevel(0); bond.ApplyEffect(plant.gameObject); }
+        Assert.Equal(attack, plant.attackPower);
+        Assert.Equal(rate, plant.criticalRate, 3);
+        Assert.False(plant.GetComponent<PlantAttack>().canPenetrate);
+    }
+
+    [Fact]
     public void TwoPlantsOfOneKindCountOnce()
     {
         Game.Battle();

@@ -68,6 +68,13 @@ public class PlantAttackTests
         Assert.Equal(269, first.currentHealth);
         Assert.Equal(270, second.currentHealth);
         Assert.True(shot == null);
+
+        // Two zombies met in the same step: still one hit.
+        var twin = Spawn("Zombie", 2, -1).GetComponent<ZombieHealth>();
+        var other = Spawn("Zombie", 2, -1).GetComponent<ZombieHealth>();
+        Spawn("Pea", 0, -1).GetComponent<Projectile>().direction = Vector2.right;
+        Game.Run("wait 1");
+        Assert.Equal(539, twin.currentHealth + other.currentHealth);
     }
 
     [Fact]
@@ -88,6 +95,7 @@ public class PlantAttackTests
         Assert.Equal(270, beyond.currentHealth);
         Game.Run("wait 2.1");
         Assert.True(line == null);
+        Assert.Null(GameObject.Find("Dirt(Clone)"));
     }
 
     [Fact]

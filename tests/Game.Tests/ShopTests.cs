@@ -50,7 +50,9 @@ public class ShopTests
     {
         Game.Battle();
         Game.Find("Canvas/Shop").SetActive(true);
-        Game.Run("wait 1");
+        Game.Run("press Canvas/Shop/Refresh", "wait 1"); // refused while the opening's free refresh runs
+        Assert.Equal(4, Game.All<SuijiCard>().Count(c => c.transform.position.y == 1.2f));
+        Assert.Equal(30, SunValueManager.Instance.totalValue);
         var offers = Offers<SuijiCard>().Concat(Offers<Item>()).ToArray();
         var card = Game.All<SuijiCard>().First(c => c.transform.position.y == 1.2f);
         Game.Run($"click {card.transform.position.x} 1.2");
@@ -109,12 +111,14 @@ public class ShopTests
         Game.Battle();
         var manager = EnhancementManager.Instance;
         var shown = new List<string>();
-        for (int opening = 0; opening < 30; opening++)
+        for (int opening = 0; shown.Count < manager.enhancementPrefabs.Count; opening++)
         {
+            Assert.True(opening < 30);
             manager.uiPanel.SetActive(true);
             manager.OnUIActive(true);
             Game.Run("wait 0.1");
             var picks = Picks();
+            Assert.NotEmpty(picks); // a level whose upgrades are all retired is not chosen
             Assert.DoesNotContain(picks, shown.Contains);
             shown.AddRange(picks);
             manager.OnEnhancementClicked();

@@ -46,6 +46,7 @@ public class StartTests
         play.StandardInput.Flush();
         string output = play.StandardOutput.ReadToEnd();
         Assert.True(play.WaitForExit(20000));
+        Assert.Equal(0, play.ExitCode); // the program ends by itself, not killed
         Assert.DoesNotContain("GameManager (", output);
     }
 }

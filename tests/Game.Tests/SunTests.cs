@@ -80,6 +80,22 @@ public class SunTests
     }
 
     [Fact]
+    public void MarigoldGlowingEverySecondEndsInItsOwnColours()
+    {
+        Game.Battle();
+        Game.Buy("Marigold");
+        var marigold = Game.All<Jinzhanhua>().Single();
+        var renderers = marigold.GetComponentsInChildren<Renderer>();
+        var colours = renderers.Select(r => r.material.color).ToArray();
+        marigold.baseSpawnInterval = 1; // the default: glows overlap, each one lasting two seconds
+        Game.PlaceFromBench(-4, 2);
+        Game.Run("wait 5");
+        Game.Drag(-4, 2, -5, BattleScene.BenchY); // on the bench the marigold stops
+        Game.Run("wait 3");
+        Assert.Equal(colours, renderers.Select(r => r.material.color));
+    }
+
+    [Fact]
     public void SeedCardPlantsWhereTheMouseIsAndCoolsDown()
     {
         Game.Battle();

@@ -57,6 +57,13 @@ public class ZombieEffectTests
         Game.Run("wait 0.6");
         Assert.False(Overlay(zombie, "Butter"));
         Assert.Equal(1f, zombie.GetComponent<Animator>().speed);
+
+        // Butter that ends under a longer freeze takes its overlay with it.
+        zombie.ApplyEffect(ZombieEffect.Butter, 1);
+        zombie.ApplyEffect(ZombieEffect.Freeze, 3);
+        Game.Run("wait 2");
+        Assert.False(Overlay(zombie, "Butter"));
+        Assert.True(Overlay(zombie, "Ice"));
     }
 
     [Fact]
@@ -93,7 +100,9 @@ public class ZombieEffectTests
         Game.Run("wait 0.1");
         Assert.True(Overlay(zombie, "Ex"));
         Assert.False(zombie.GetComponent<ZombieAttack>().enabled);
-        Game.Run("wait 2.1");
+        Game.Run("wait 1.4");
+        Assert.True(Overlay(zombie, "Ex")); // still shown while the zombie changes rows
+        Game.Run("wait 0.7");
         Assert.Equal(1, System.Math.Abs(zombie.pos_row - row));
         Assert.False(Overlay(zombie, "Ex"));
         Game.Run("wait 1");
@@ -110,7 +119,7 @@ public class ZombieEffectTests
         Assert.InRange(zombie.transform.position.y, y + 0.4f, y + 0.55f);
         Assert.True(zombie.isLaunched);
         Game.Run("wait 4");
-        Assert.InRange(zombie.transform.position.y, y, y + 0.1f);
+        Assert.Equal(y, zombie.transform.position.y, 3);
         Assert.False(zombie.isLaunched);
     }
 }
