@@ -138,6 +138,11 @@ public class BattleTests
         Assert.True(zombie.transform.position.x < x - 3);
         Game.Run("wait 13");
         Assert.True(Game.PlantIn($"Field/Slot{row}-1").GetComponent<PlantHealth>().currentHealth < 400);
+
+        // The bitten plant shovelled away, the zombie stops biting and walks on.
+        x = zombie.transform.position.x;
+        Game.Run($"click {BattleScene.ShovelX} {BattleScene.ShovelY}", $"move -5 {BattleScene.RowY(row)}", $"click -5 {BattleScene.RowY(row)}", "wait 1");
+        Assert.True(zombie.transform.position.x < x - 0.5f);
     }
 
     [Fact]
@@ -149,11 +154,8 @@ public class BattleTests
         Game.Run("wait 26");
         var plant = Game.PlantIn($"Field/Slot{row}-1").GetComponent<PlantHealth>();
         Assert.InRange(plant.currentHealth, 1, 399);
-        var zombie = FirstZombie();
         Game.Run("wait 10");
         Assert.Null(Game.PlantIn($"Field/Slot{row}-1"));
-        // The zombie stopped biting and walked on past the slot, to the end of its row.
-        Assert.True(zombie == null || zombie.transform.position.x < -5);
     }
 
     [Fact]
