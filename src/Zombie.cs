@@ -292,15 +292,6 @@ void Update()
     }
 
     /// <summary>
-    /// The effect argument is a copied bool and is never read; only resetAction has any effect.
-    /// </summary>
-    private IEnumerator ResetEffectCoroutine(bool effect, float duration, System.Action resetAction)
-    {
-        yield return new WaitForSeconds(duration);
-        resetAction();
-    }
-
-    /// <summary>
     /// The sequence is: stagger for one second, stop attacking, shift one row over one second, then
     /// wait nauseousDuration before attacks are re-enabled. ZombieAttack must be on the same
     /// object.

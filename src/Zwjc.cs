@@ -46,10 +46,6 @@ public class Zwjc : MonoBehaviour
         }
     }
 
-    private void Start()
-    {
-    }
-
     private void Update()
     {
 
