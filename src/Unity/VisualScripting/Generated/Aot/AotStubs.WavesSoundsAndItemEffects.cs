@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The result is never read; the expression is here so the compiler emits a call to
 			// UnityEngine.Object's equality operator. With two nulls it yields true, and Unity's
 			// overload also reports a destroyed object as equal to null.
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			// Building this closed generic type forces ahead-of-time code for this exact argument
 			// list (Object, Object, Boolean). Such code cannot be generated at run time on AOT
 			// platforms, so the type arguments must match the operator's signature exactly.
@@ -45,7 +45,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		    UnityEngine.Object arg1 = null;
 			// With two nulls this yields false, the exact negation of the equality stub. Unity's
 			// overload again counts a destroyed object as null.
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -61,7 +61,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		    UnityEngine.Object arg0 = null;
 			// The explicit cast picks the same user-defined conversion that an implicit use in a
 			// condition would. This references the operator without needing a branch.
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			// A one-argument invoker is a different closed generic type from the two-argument
 			// comparison invoker, so this shape needs its own instantiation.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
@@ -74,7 +74,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -85,7 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -95,7 +95,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void SunflowerScript_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -117,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -131,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void ZombieSpawner_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -142,7 +142,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -153,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -167,7 +167,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Flg_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -203,7 +203,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Tjzzr_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -214,7 +214,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -225,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -239,7 +239,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TrapGenerator_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -250,7 +250,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -261,7 +261,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -275,7 +275,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void ActivateUI_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -297,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void BgSound_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -333,7 +333,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void ButtonHoverSound_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -354,7 +354,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -365,7 +365,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void ChufaSound_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -397,7 +397,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -407,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Guanbi_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -429,7 +429,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -443,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void InstantiateUIPrefab_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -454,7 +454,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -465,7 +465,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -475,7 +475,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Jiny_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -486,7 +486,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -497,7 +497,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -507,7 +507,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void MenuController_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -518,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -529,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -543,7 +543,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Sound_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -554,7 +554,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -565,7 +565,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -575,7 +575,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void ZantingJiasu_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -586,7 +586,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -597,7 +597,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -611,7 +611,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Zhuangchang_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -622,7 +622,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -633,7 +633,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -643,7 +643,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void GiftBox_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -654,7 +654,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -665,7 +665,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -679,7 +679,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void BondBs_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -690,7 +690,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 == arg1;
+			var result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -701,7 +701,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 		    UnityEngine.Object arg0 = null;
 		    UnityEngine.Object arg1 = null;
-			var cast = arg0 != arg1;
+			var result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -715,7 +715,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void BondGdz_op_Implicit()
 		{
 		    UnityEngine.Object arg0 = null;
-			var cast = (Boolean)arg0;
+			var result = (Boolean)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);

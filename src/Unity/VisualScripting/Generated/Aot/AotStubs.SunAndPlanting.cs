@@ -23,11 +23,11 @@ namespace Unity.VisualScripting.Generated.Aot
 // a bool result makes the ahead-of-time compiler emit native code for that instantiation. A graph
 // node that builds the same invoker by reflection at run time has no compiler to produce that
 // code, so without this reference the check would not find it in such a build.
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
 // This call passes only one argument, so it cannot bind to the overload that takes the two
 // operands above. It therefore references a second Invoke entry point on the same instantiation,
 // and that one is compiled as well.
-__t1.Invoke((object)null);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Ldh_op_Inequality()
@@ -36,12 +36,10 @@ __t1.Invoke((object)null);
             // needs its own reference to be kept.
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
 // The first argument is null because the invoker wraps a static function, which has no instance.
-// The cast gives the null a static type of object so overload resolution binds it to the instance
-// parameter.
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
 // As in the equality stub, the target-only call reaches the other Invoke overload so that both
 // entry points exist for this instantiation.
-__t1.Invoke((object)null);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Coin_op_Implicit()
@@ -54,8 +52,8 @@ __t1.Invoke((object)null);
 // The one-operand invoker mirrors the conversion's shape: a single UnityEngine.Object in, bool
 // out. Its generic arguments must match that signature exactly, or a different instantiation gets
 // compiled and the one a graph asks for is still absent.
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         /// <summary>
         /// Every stub here uses UnityEngine.Object as the operand type, whatever name it carries,
@@ -69,8 +67,8 @@ __t1.Invoke((object)null);
             // reference comparison. A graph comparing against null gets that behaviour only
             // through this overload, which is why this overload is the one referenced.
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Coin_op_Inequality()
@@ -78,393 +76,393 @@ __t1.Invoke((object)null);
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
 // The invoker type here is the same as in the equality stub; only the operator reference differs.
 // Deleting either stub alone therefore loses that operator, not the invoker instantiation.
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Jinzhanhua_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Jinzhanhua_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Jinzhanhua_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void MoneyManager_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void MoneyManager_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void MoneyManager_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Yangguanggu_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Yangguanggu_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Yangguanggu_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Follower_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Follower_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Follower_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void GameManager_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void GameManager_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void GameManager_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void PlantingSystem_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void PlantingSystem_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void PlantingSystem_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void ShovelScript_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void ShovelScript_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void ShovelScript_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunScript_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunScript_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunScript_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunSpawner_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunSpawner_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunSpawner_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunValue_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunValue_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunValue_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunValueManager_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunValueManager_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunValueManager_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunlightController_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunlightController_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunlightController_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunlightDropper_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunlightDropper_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunlightDropper_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunlightGenerator_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunlightGenerator_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SunlightGenerator_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SyncSortingLayers_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SyncSortingLayers_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void SyncSortingLayers_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void AnimationEventTrigger_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void AnimationEventTrigger_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void AnimationEventTrigger_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void BondDisplaySystem_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void BondDisplaySystem_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void BondDisplaySystem_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void BondItemUI_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void BondItemUI_op_Equality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 == arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void BondItemUI_op_Inequality()
         {
             UnityEngine.Object arg0 = default!; UnityEngine.Object arg1 = default!; _ = arg0 != arg1;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0, arg1);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0, arg1);
+invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void DamagePopupController_op_Implicit()
         {
             UnityEngine.Object arg0 = default!; _ = (bool)arg0;
-var __t1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); __t1.Invoke((object)null, arg0);
-__t1.Invoke((object)null);
+var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null); invoker.Invoke(null, arg0);
+invoker.Invoke(null);
         }
     }
 }
