@@ -19,8 +19,8 @@ public class BondLy : MonoBehaviour, IBondEffect
         if (bondLevel > 0)
         {
             Debug.Log($"Applying bond effect: {bondName} (Level: {bondLevel}) to plant: {plant.name}");
-            Plantsx plantAttack = plant.GetComponent<Plantsx>();
-            if (plantAttack != null)
+            Plantsx plantsx = plant.GetComponent<Plantsx>();
+            if (plantsx != null)
             {
                 // One tier applies: level 8 and up gives 1, levels 6-7 give 0.6, 4-5 give 0.3,
                 // 2-3 give 0.15 and level 1 gives 0.
@@ -45,12 +45,12 @@ public class BondLy : MonoBehaviour, IBondEffect
                 }
 
                 // Apply the speed bonus
-                plantAttack.addSpeed = speedBonus;
+                plantsx.addSpeed = speedBonus;
                 
             }
             else
             {
-                Debug.LogWarning("PlantAttack component not found on plant: " + plant.name);
+                Debug.LogWarning("Plantsx component not found on plant: " + plant.name);
             }
         }
         else

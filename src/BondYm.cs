@@ -26,7 +26,7 @@ public class BondYm : MonoBehaviour, IBondEffect
             Plantsx plantScript = plant.GetComponent<Plantsx>();
             if (plantAttack != null)
             {
-                float AlternativeProjectileProbability = 0.25f; // 投掷弹的替换概率
+                float alternativeProjectileProbability = 0.25f; // 投掷弹的替换概率
 
                 // Stays 0 for any plant that is not code "5003" with one of the three listed
                 // names.
@@ -36,7 +36,7 @@ public class BondYm : MonoBehaviour, IBondEffect
                 {
                     if (plantScript.plantCode == "2001")//射手特化互动
                     {
-                        AlternativeProjectileProbability = 0.5f;
+                        alternativeProjectileProbability = 0.5f;
                     }
 
                     // The three name checks are independent ifs, but a name can match only one, so
@@ -73,7 +73,7 @@ public class BondYm : MonoBehaviour, IBondEffect
                     }
                 }
 
-                plantAttack.alternativeProjectileProbability = AlternativeProjectileProbability;
+                plantAttack.alternativeProjectileProbability = alternativeProjectileProbability;
                 plantAttack.attackThreshold = damageCounterThreshold;
             }
         }

@@ -84,9 +84,9 @@ public class Item : MonoBehaviour
     private void NotifySpecialEffectOfAttack()
     {
         // 如果挂载了 specialEffect 并且它实现了 ISpecialEffect 接口
-        if (specialEffect != null && specialEffect is ISpecialEffect specialEffect1)
+        if (specialEffect != null && specialEffect is ISpecialEffect effect)
         {
-            specialEffect1.OnItemAttack(this);
+            effect.OnItemAttack(this);
         }
     }
 }

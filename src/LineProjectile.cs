@@ -11,7 +11,7 @@ public class LineProjectile : MonoBehaviour
     public float knockbackDistance = 1f;
     public float lineLength;
     public float knockbackDelay;
-    [SerializeField] public bool canKnockback;
+    public bool canKnockback;
 
     public float criticalHitChance = 0.1f;
     public float criticalDamageMultiplier = 2f;
@@ -84,10 +84,7 @@ public class LineProjectile : MonoBehaviour
         // Stops early if the visual was destroyed elsewhere, so a missing instance never throws.
         while (elapsedTime < duration && visualEffectInstance != null)
         {
-            if (visualEffectInstance != null)
-            {
-                visualEffectInstance.transform.position = Vector2.Lerp(origin, targetPosition, elapsedTime / duration);
-            }
+            visualEffectInstance.transform.position = Vector2.Lerp(origin, targetPosition, elapsedTime / duration);
             elapsedTime += Time.deltaTime;
             yield return null;
         }

@@ -18,20 +18,20 @@ public class Plant : MonoBehaviour
     }
 
     /// <summary>
-    /// Freezes the animation and, when inGird is set, draws the plant behind other sprites at order
+    /// Freezes the animation and, when inGrid is set, draws the plant behind other sprites at order
     /// -1; InitForPlace restores both.
     /// </summary>
-    public void IninForCreate(bool inGird)
+    public void InitForCreate(bool inGrid)
     {
         Find();
         animator.speed = 0;
-        if (inGird)
+        if (inGrid)
         {
             spriteRenderer.sortingOrder = -1;
         }
     }
     /// <summary>
-    /// Relies on Find having run through IninForCreate, or the fields are null.
+    /// Relies on Find having run through InitForCreate, or the fields are null.
     /// </summary>
     public void InitForPlace()
     {

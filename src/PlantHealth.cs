@@ -149,6 +149,6 @@ public class PlantHealth : MonoBehaviour
     }
     void PlayHitSound()
     {
-        audioManager.PlaySound(this.Sound, 1f);
+        audioManager.PlaySound(Sound, 1f);
     }
 }

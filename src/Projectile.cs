@@ -167,7 +167,7 @@ public class Projectile : MonoBehaviour
 
             if (shadowInstance != null)
             {
-                shadowInstance.transform.position = new Vector3(transform.position.x, transform.position.y - 0.5f, 0);
+                shadowInstance.transform.position = new Vector3(transform.position.x, transform.position.y + shadowYOffset, 0);
             }
 
             traveledDistance += rb.velocity.magnitude * Time.deltaTime;
@@ -207,11 +207,11 @@ public class Projectile : MonoBehaviour
 
     private void CalculateParabolaParameters(Vector3 targetPosition)
     {
-        // tt is half the horizontal span (target shifted 0.4 units left). a and b put the apex at
-        // x = tt with height 3.3: for a span of 4.4 units, tt = 2, a = -0.825 and b = 3.3.
-        float tt = (targetPosition - new Vector3(0.4f, 0, 0) - initialPos).magnitude / 2f;
-        a = -3.3f / (tt * tt);
-        b = 2 * -a * tt;
+        // halfDistance is half the span (target shifted 0.4 units left). a and b put the apex at
+        // x = halfDistance, height 3.3: a span of 4.4 gives halfDistance = 2, a = -0.825, b = 3.3.
+        float halfDistance = (targetPosition - new Vector3(0.4f, 0, 0) - initialPos).magnitude / 2f;
+        a = -3.3f / (halfDistance * halfDistance);
+        b = 2 * -a * halfDistance;
     }
 
     void OnTriggerEnter2D(Collider2D other)
@@ -231,7 +231,7 @@ public class Projectile : MonoBehaviour
                     // Truncates toward zero: damage 1 with multiplier 0.5 deals 0.
                     int damageToApply = (int)(damage * damageMultiplier);
                     zombieHealth.TakeDamage(damageToApply);
-                    Debug.Log($"Projectile Damage: {damageToApply} (Base: {damage},, Multiplier: {damageMultiplier})");
+                    Debug.Log($"Projectile Damage: {damageToApply} (Base: {damage}, Multiplier: {damageMultiplier})");
                     
                     PlayHitEffect();
                     PlayHitSound();

@@ -302,8 +302,8 @@ void Update()
         PlayRandomExSound();
 
         animator.speed = 0;
-        ZombieAttack yourScript = GetComponent<ZombieAttack>();
-        yourScript.enabled = false;
+        ZombieAttack zombieAttack = GetComponent<ZombieAttack>();
+        zombieAttack.enabled = false;
         yield return new WaitForSeconds(1f);
         animator.speed = 1;
         animator.SetBool("Attack", false);
@@ -314,7 +314,7 @@ void Update()
         // Clearing the flag here lets a later nausea re-trigger the edge check in Update.
         isNauseous = false;
         yield return new WaitForSeconds(nauseousDuration);
-        yourScript.enabled = true;
+        zombieAttack.enabled = true;
     }
 
     private void PlayRandomExSound()
@@ -479,7 +479,7 @@ void Update()
         while (Time.time - startTime < riseTime)
         {
             float t = (Time.time - startTime) / riseTime;
-            float newY = Mathf.Lerp(startPosition.y, startPosition.y + this.launchHeight, t);
+            float newY = Mathf.Lerp(startPosition.y, startPosition.y + launchHeight, t);
             transform.position = new Vector3(transform.position.x, newY, startPosition.z);
             yield return null;
         }
@@ -488,7 +488,7 @@ void Update()
         animator.speed = 0;
 
         // Wait at peak height for remaining time
-        float peakWaitTime = this.launchDuration - 2 * riseTime; // Remaining time after rise and fall
+        float peakWaitTime = launchDuration - 2 * riseTime; // Remaining time after rise and fall
         yield return new WaitForSeconds(peakWaitTime);
 
         // Falling phase: quick fall back down
@@ -496,7 +496,7 @@ void Update()
         while (Time.time - fallStartTime < riseTime)
         {
             float t = (Time.time - fallStartTime) / riseTime;
-            float newY = Mathf.Lerp(startPosition.y + this.launchHeight, startPosition.y, t);
+            float newY = Mathf.Lerp(startPosition.y + launchHeight, startPosition.y, t);
             transform.position = new Vector3(transform.position.x, newY, startPosition.z);
             yield return null;
         }
@@ -505,6 +505,6 @@ void Update()
 
         // Restore animations and reset launch status
         animator.speed = 1;
-        this.isLaunched = false;
+        isLaunched = false;
     }
 }

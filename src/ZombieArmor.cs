@@ -15,7 +15,7 @@ public class ZombieArmor : MonoBehaviour
 
     private ZombieHealth zombieHealth;
     private SpriteRenderer spriteRenderer;
-    private AudioManager audioSource;
+    private AudioManager audioManager;
 
     public GameObject prefabInstance; // The prefab to disable
     // Start is called before the first frame update
@@ -26,7 +26,7 @@ public class ZombieArmor : MonoBehaviour
         zombieHealth = GetComponentInParent<ZombieHealth>();
         spriteRenderer = GetComponent<SpriteRenderer>();
         // Uses the global AudioManager, not a local AudioSource, despite the field name.
-        audioSource = AudioManager.Instance;
+        audioManager = AudioManager.Instance;
 
         // Ensure we have a SpriteRenderer component
         if (spriteRenderer != null)
@@ -39,9 +39,9 @@ public class ZombieArmor : MonoBehaviour
         }
 
         // Ensure we have an AudioSource component
-        if (audioSource == null)
+        if (audioManager == null)
         {
-            Debug.LogError("No AudioSource found on the ZombieArmor object.");
+            Debug.LogError("No AudioManager found on the ZombieArmor object.");
         }
     }
 
@@ -85,10 +85,10 @@ public class ZombieArmor : MonoBehaviour
 
     private void PlayDamageSound()
     {
-        if (audioSource != null && damageSounds.Length > 0)
+        if (audioManager != null && damageSounds.Length > 0)
         {
             AudioClip clip = damageSounds[Random.Range(0, damageSounds.Length)];
-            audioSource.PlaySound(clip);
+            audioManager.PlaySound(clip);
         }
     }
 

@@ -100,7 +100,6 @@ public class ZombieAttack : MonoBehaviour
         {
             // Deal damage in one attack without delay
             PlantHealth plantHealth = targetPlant.GetComponent<PlantHealth>();
-            Plantsx plantScript = targetPlant.GetComponent<Plantsx>();
             if (plantHealth != null)
             {
                 plantHealth.TakeDamage(attackDamage);
@@ -113,9 +112,9 @@ public class ZombieAttack : MonoBehaviour
             PlayRandomAttackSound();
             // Biting the plant with code "2004" makes this zombie nauseous. plantScript is assumed
             // to be present on every target.
-            if (plantScript.plantCode == "2004")
+            if (targetPlant.plantCode == "2004")
             {
-                Zombie zombieScript = this.GetComponent<Zombie>();
+                Zombie zombieScript = GetComponent<Zombie>();
                 if (zombieScript != null)
                 {
                     zombieScript.isNauseous = true;

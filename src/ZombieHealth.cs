@@ -25,7 +25,7 @@ public class ZombieHealth : MonoBehaviour, Destroyable
     public AudioClip firstDeathSound;
     public AudioClip secondDeathSound;
 
-    private AudioManager audioSource;
+    private AudioManager audioManager;
     public event UnityAction OnDestroyed;
 
     private Material hitMaterial;
@@ -36,8 +36,8 @@ public class ZombieHealth : MonoBehaviour, Destroyable
     /// These flags make each sprite swap run once, even when later hits stay below the same
     /// threshold.
     /// </summary>
-    private bool hasProcessed170Health = false;
-    private bool hasProcessed70Health = false;
+    private bool hasLostArm = false;
+    private bool hasLostHead = false;
     private Animator animator;
 
     public ZombieArmor headArmor;
@@ -54,17 +54,17 @@ public class ZombieHealth : MonoBehaviour, Destroyable
 
     private float healthThreshold66Percent;
     private float healthThreshold33Percent;
-    private float healthThreshold07Percent;
+    private float healthThreshold08Percent;
 
     void Start()
     {
-        audioSource = AudioManager.Instance;
+        audioManager = AudioManager.Instance;
 
         // With initialHealth 100 the thresholds are 66, 33 and 8; the third uses 0.08 although the
         // field name says 07.
         healthThreshold66Percent = initialHealth * 0.66f;
         healthThreshold33Percent = initialHealth * 0.33f;
-        healthThreshold07Percent = initialHealth * 0.08f;
+        healthThreshold08Percent = initialHealth * 0.08f;
 
         currentHealth = initialHealth;
 
@@ -133,7 +133,7 @@ public class ZombieHealth : MonoBehaviour, Destroyable
         Debug.Log("Zombie's current health: " + currentHealth);
 
         // 更新僵尸表现形态
-        if (currentHealth <= healthThreshold66Percent && !hasProcessed170Health)
+        if (currentHealth <= healthThreshold66Percent && !hasLostArm)
         {
             ToggleSpriteRenderer(zombieupper, false);
             ToggleSpriteRenderer(zombieNoArm, true);
@@ -141,17 +141,17 @@ public class ZombieHealth : MonoBehaviour, Destroyable
 
             ToggleGameObjectActive(zombiehand, false);
             ToggleGameObjectActive(hand, true);
-            hasProcessed170Health = true;
+            hasLostArm = true;
         }
 
         // Falling to 33% counts as the kill: the head comes off, bleeding starts, and Die runs
         // loot and progress once, guarded by the flag.
-        if (currentHealth <= healthThreshold33Percent && !hasProcessed70Health)
+        if (currentHealth <= healthThreshold33Percent && !hasLostHead)
         {
             
             ToggleGameObjectActive(zombiehead, false);
             ToggleGameObjectActive(head, true);
-            hasProcessed70Health = true;
+            hasLostHead = true;
             StartBleeding();
             Die();
 
@@ -159,7 +159,7 @@ public class ZombieHealth : MonoBehaviour, Destroyable
 
         // A single hit that crosses both 33% and 8% runs Die and then the death animation in the
         // same call.
-        if (currentHealth <= healthThreshold07Percent && !isDead)
+        if (currentHealth <= healthThreshold08Percent && !isDead)
         {
             PlayDeathAnimation();
         }
@@ -175,13 +175,13 @@ public class ZombieHealth : MonoBehaviour, Destroyable
     /// </summary>
     private IEnumerator BleedRoutine()
     {
-        float diaox = healthThreshold33Percent * 0.025f;
+        float bleedPerTick = healthThreshold33Percent * 0.025f;
         while (currentHealth > 0)
         {
-            currentHealth -= Mathf.Max(1, (int)diaox);
+            currentHealth -= Mathf.Max(1, (int)bleedPerTick);
 
             // Die has already raised OnDestroyed when bleeding began, so it is not raised again.
-            if (currentHealth <= healthThreshold07Percent && !isDead)
+            if (currentHealth <= healthThreshold08Percent && !isDead)
             {
                 PlayDeathAnimation();
             }
@@ -199,7 +199,7 @@ public class ZombieHealth : MonoBehaviour, Destroyable
         if (other.CompareTag("DeathZone"))
         {
             Die();
-            Destroy(this.gameObject);
+            Destroy(gameObject);
         }
     }
 
@@ -305,19 +305,19 @@ public class ZombieHealth : MonoBehaviour, Destroyable
         }
         hitMaterial.color = color;
         // 仅对当前僵尸对象上的渲染器进行变亮处理
-        foreach (var kvp in originalMaterials.Keys.ToList()) // 使用ToList来解决可能的修改枚举错误
+        foreach (var renderer in originalMaterials.Keys.ToList()) // 使用ToList来解决可能的修改枚举错误
         {
-            if (kvp != null && kvp.gameObject != null && kvp.gameObject.activeInHierarchy)
+            if (renderer != null && renderer.gameObject != null && renderer.gameObject.activeInHierarchy)
             {
 
                 // Shadow renderers keep their own material so the shadow never flashes.
-                if (kvp.gameObject.name == "Shadow")
+                if (renderer.gameObject.name == "Shadow")
                 {
                     continue;
 
                 }
 
-                kvp.material = hitMaterial;
+                renderer.material = hitMaterial;
             }
         }
     }
@@ -334,16 +334,16 @@ public class ZombieHealth : MonoBehaviour, Destroyable
         yield return new WaitForSeconds(0.1f);  // 等待0.1秒
 
         // 仅为当前僵尸对象上的渲染器恢复原始颜色
-        foreach (var kvp in originalMaterials.Keys.ToList()) // 使用ToList来解决可能的修改枚举错误
+        foreach (var renderer in originalMaterials.Keys.ToList()) // 使用ToList来解决可能的修改枚举错误
         {
-            if (kvp != null && kvp.gameObject != null && kvp.gameObject.activeInHierarchy)
+            if (renderer != null && renderer.gameObject != null && renderer.gameObject.activeInHierarchy)
             {
-                if (kvp.gameObject.name == "Shadow")
+                if (renderer.gameObject.name == "Shadow")
                 {
                     continue;
 
                 }
-                kvp.material = originalMaterials[kvp];
+                renderer.material = originalMaterials[renderer];
             }
         }
     }
@@ -352,11 +352,7 @@ public class ZombieHealth : MonoBehaviour, Destroyable
     {
         if (target != null)
         {
-            SpriteRenderer targetRenderer = target.GetComponent<SpriteRenderer>();
-            if (targetRenderer != null)
-            {
-                targetRenderer.enabled = enable;
-            }
+            target.enabled = enable;
         }
     }
 
@@ -369,11 +365,11 @@ public class ZombieHealth : MonoBehaviour, Destroyable
             // Only parts named exactly "Head" or "Hand" play a sound when shown.
             if (enable && target.name == "Head" && headSound != null)
             {
-                audioSource.PlaySound(headSound, 1.0f);
+                audioManager.PlaySound(headSound, 1.0f);
             }
             else if (enable && target.name == "Hand" && handSound != null)
             {
-                audioSource.PlaySound(handSound, 1.0f);
+                audioManager.PlaySound(handSound, 1.0f);
             }
         }
     }
@@ -442,7 +438,7 @@ public class ZombieHealth : MonoBehaviour, Destroyable
     {
         if (firstDeathSound != null)
         {
-            audioSource.PlaySound(firstDeathSound, 1.0f);
+            audioManager.PlaySound(firstDeathSound, 1.0f);
         }
     }
 
@@ -450,7 +446,7 @@ public class ZombieHealth : MonoBehaviour, Destroyable
     {
         if (secondDeathSound != null)
         {
-            audioSource.PlaySound(secondDeathSound, 1.0f);
+            audioManager.PlaySound(secondDeathSound, 1.0f);
         }
     }
 
