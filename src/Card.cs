@@ -94,10 +94,7 @@ public class Card : MonoBehaviour
                 mainCamera.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, mainCamera.nearClipPlane)
             );
             // 无条件更新预览植物的位置
-            if (previewPlant != null)
-            {
-                previewPlant.transform.position = new Vector3(currentPosition.x, currentPosition.y, previewPlant.transform.position.z);
-            }
+            previewPlant.transform.position = new Vector3(currentPosition.x, currentPosition.y, previewPlant.transform.position.z);
         }
         // 监听鼠标左键按下事件
         if (Input.GetMouseButtonDown(0) && previewPlant != null)

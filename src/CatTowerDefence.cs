@@ -31,7 +31,7 @@ public class Plantsx : MonoBehaviour
         {
             // The total is capped at 5.0. For example, base 1.0 + add 0.5 + chocolate bonus 4.0
             // gives 5.5, which is clamped to 5.0.
-            return Mathf.Min(baseSpeed + addSpeed + chocolateAttackSpeedBonus, 5.0f);
+            return Mathf.Min(baseSpeed + addSpeed + chocolateAttackSpeedBonus, maxAttackSpeed);
         }
     }
     public float attackSpeed; // 攻击速度
@@ -62,7 +62,7 @@ public class Plantsx : MonoBehaviour
         attackSpeed = totalattackSpeed;
         // The chocolate bonus decays every frame when no chocolate is equipped. With chocolate
         // equipped, it decays only after more than 8 seconds without a completed attack.
-        if (!enableAttackSpeedBoost || (enableAttackSpeedBoost && Time.time - lastAttackTime > 8f))
+        if (!enableAttackSpeedBoost || Time.time - lastAttackTime > 8f)
         {
             DecreaseAttackSpeedOverTime();
         }
@@ -170,17 +170,17 @@ public class Plantsx : MonoBehaviour
                 bondEffect = gameObject.AddComponent(bondInfo.effectType) as IBondEffect;
                 if (bondEffect == null)
                 {
-                    Debug.LogError($"Failed to add component of type {bondInfo.effectType.Name} to plant: {this.gameObject.name}");
+                    Debug.LogError($"Failed to add component of type {bondInfo.effectType.Name} to plant: {gameObject.name}");
                     return;
                 }
                 else
                 {
-                    Debug.Log($"Successfully added component of type {bondInfo.effectType.Name} to plant: {this.gameObject.name}");
+                    Debug.Log($"Successfully added component of type {bondInfo.effectType.Name} to plant: {gameObject.name}");
                 }
             }
 
             bondEffect.SetBondLevel(1); // 初始等级为 1
-            bondEffect.ApplyEffect(this.gameObject);
+            bondEffect.ApplyEffect(gameObject);
         }
         else
         {
@@ -641,8 +641,6 @@ public class SuijiCard : MonoBehaviour
             if (plantPrefab != null)
             {
                 GameObject newPlant = Instantiate(plantPrefab, availablePosition.position, availablePosition.rotation, availablePosition);
-                Plantsx newplantscript = newPlant.GetComponent<Plantsx>();
-                string spawnedPlantName = newplantscript.plantname;
 
                 // 消耗阳光
                 sunValueManager.totalValue -= needSun;
@@ -1102,7 +1100,7 @@ public class ZombieSpawner : MonoBehaviour
             Vector2 uiPosition = Vector2.zero;
 
             // 在指定的UI位置生成taco
-            tacoInstance = Instantiate(tacoPrefab, uiPosition, Quaternion.identity, uiParent.transform);
+            tacoInstance = Instantiate(tacoPrefab, uiPosition, Quaternion.identity, uiParent);
 
             // 获取Button组件并添加点击事件
             Button tacoButton = tacoInstance.GetComponent<Button>();

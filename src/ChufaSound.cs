@@ -7,13 +7,13 @@ using UnityEngine;
 public class ChufaSound : MonoBehaviour
 {
     public AudioClip soundClip; // 用于存储音频剪辑的变量
-    private AudioManager audioSource; // 存储AudioManager实例的变量
+    private AudioManager audioManager; // 存储AudioManager实例的变量
 
     // 初始化方法，在脚本实例开始时被调用
     void Start()
     {
         // 获取AudioManager单例实例
-        audioSource = AudioManager.Instance;
+        audioManager = AudioManager.Instance;
     }
 
     // 播放音频的方法
@@ -23,7 +23,7 @@ public class ChufaSound : MonoBehaviour
         if (soundClip != null)
         {
             // 播放音效，参数1是音量
-            audioSource.PlaySound(soundClip, 1f);
+            audioManager.PlaySound(soundClip, 1f);
         }
         else
         {

@@ -59,9 +59,6 @@ public class DragAndDropSystem : MonoBehaviour
 
             if (Input.GetMouseButtonUp(0))
             {
-                Vector3 mouseWorldPos = Input.mousePosition;
-                Camera.main.ScreenToWorldPoint(new Vector3(mouseWorldPos.x, mouseWorldPos.y, 0));
-
                 // The first planting position under the cursor that holds a plant wins; its first
                 // child is taken as the plant.
                 foreach (var position in plantingSystem.GetAllPlantingPositions())
@@ -300,7 +297,7 @@ public class DragAndDropSystem : MonoBehaviour
                 }
 
                 // 仅当植物不在战斗位置时才触发 NotifyPlantRemoved
-                if (!Instance.plantingSystem.IsBattlePosition(plantScript.gameObject.transform.parent)
+                if (!Instance.plantingSystem.IsBattlePosition(plantScript.transform.parent)
                     && BondDisplaySystem.Instance != null && Instance.plantingSystem != null)
                 {
                     Instance.plantingSystem.NotifyPlantRemoved(plantScript.gameObject);

@@ -44,7 +44,7 @@ public class PlantingSystem : MonoBehaviour
     private Vector3 originalLocalPosition;
 
     private bool isDragging = false;
-    private AudioManager audioSource;
+    private AudioManager audioManager;
 
     private string originalSortingLayerName;
     private int originalSortingOrder;
@@ -128,7 +128,7 @@ public class PlantingSystem : MonoBehaviour
         }
         // Cached once here; if AudioManager.Instance is not yet set at Awake, plant sounds will
         // later fail.
-        audioSource = AudioManager.Instance;
+        audioManager = AudioManager.Instance;
     }
 
     void Update()
@@ -298,7 +298,7 @@ public class PlantingSystem : MonoBehaviour
     private void ShowArrowAtCurrentPlant(GameObject plant, Transform position)
     {
         // Inactive plants get no arrow; a null plant means an empty slot.
-        if (plant == null || (plant != null && plant.activeInHierarchy))
+        if (plant == null || plant.activeInHierarchy)
         {
             HideArrow();
             currentArrow = Instantiate(arrowPrefab, position.position, Quaternion.identity, position);
@@ -428,7 +428,7 @@ public class PlantingSystem : MonoBehaviour
     {
         if (plantSound != null)
         {
-            audioSource.PlaySound(plantSound);
+            audioManager.PlaySound(plantSound);
         }
     }
 

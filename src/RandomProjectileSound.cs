@@ -6,12 +6,12 @@ using UnityEngine;
 public class RandomProjectileSound : MonoBehaviour
 {
     public AudioClip[] projectileSounds;
-    private AudioManager audioSource;
+    private AudioManager audioManager;
 
     void Awake()
     {
         // Requires the AudioManager singleton to exist before this object wakes.
-        audioSource = AudioManager.Instance;
+        audioManager = AudioManager.Instance;
     }
 
     void Start()
@@ -24,7 +24,7 @@ public class RandomProjectileSound : MonoBehaviour
         if (projectileSounds.Length > 0)
         {
             int randomIndex = Random.Range(0, projectileSounds.Length);
-            audioSource.PlaySound(projectileSounds[randomIndex], 1f);
+            audioManager.PlaySound(projectileSounds[randomIndex], 1f);
         }
     }
 }

@@ -12,7 +12,7 @@ public class ShovelScript : MonoBehaviour
     public AudioClip removePlantSound;
 
     private bool isDragging = false;
-    private AudioManager audioSource;
+    private AudioManager audioManager;
 
     void Start()
     {
@@ -24,7 +24,7 @@ public class ShovelScript : MonoBehaviour
         {
             Debug.LogWarning("没有设置初始位置预制体，请在Inspector中指定一个预制体。");
         }
-        audioSource = AudioManager.Instance;
+        audioManager = AudioManager.Instance;
 
     }
 
@@ -103,13 +103,6 @@ public class ShovelScript : MonoBehaviour
             if (IsMouseOverCollider(position) && position.childCount > 0)
             {
                 GameObject existingPlant = position.GetChild(0).gameObject;
-                string plantName = existingPlant.name;
-                // 去掉 "(Clone)"
-                if (plantName.EndsWith("(Clone)"))
-                {
-                    // Seven is the length of "(Clone)".
-                    plantName = plantName.Substring(0, plantName.Length - 7);
-                }
 
                 if (plantingSystem != null)
                 {
@@ -142,7 +135,7 @@ public class ShovelScript : MonoBehaviour
     {
         if (shovelClickSound != null)
         {
-            audioSource.PlaySound(shovelClickSound);
+            audioManager.PlaySound(shovelClickSound);
         }
     }
 
@@ -150,7 +143,7 @@ public class ShovelScript : MonoBehaviour
     {
         if (removePlantSound != null)
         {
-            audioSource.PlaySound(removePlantSound);
+            audioManager.PlaySound(removePlantSound);
         }
     }
 

@@ -7,13 +7,13 @@ using UnityEngine;
 public class Sound : MonoBehaviour
 {
     public AudioClip soundClip; // 用于存储音频剪辑的变量
-    private AudioManager audioSource; // 存储AudioManager实例的变量
+    private AudioManager audioManager; // 存储AudioManager实例的变量
 
     // 在物体启用时被调用
     void OnEnable()
     {
         // 获取AudioManager单例实例
-        audioSource = AudioManager.Instance;
+        audioManager = AudioManager.Instance;
 
         // 调用播放方法，开始播放音频
         PlaySound();
@@ -26,7 +26,7 @@ public class Sound : MonoBehaviour
         if (soundClip != null)
         {
             // 播放音效
-            audioSource.PlaySound(soundClip, 1f);
+            audioManager.PlaySound(soundClip, 1f);
         }
         else
         {

@@ -19,8 +19,6 @@ public class SunScript : MonoBehaviour
     {
         // 在最低和最高之间随机选择一个目标Y值
         targetY = Random.Range(targetYMin, targetYMax);
-        float currentY = transform.position.y; // 获取初始Y坐标
-        transform.position = new Vector3(transform.position.x, currentY, transform.position.z); // 保持初始Y坐标
     }
 
     void Update()

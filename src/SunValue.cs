@@ -20,7 +20,7 @@ public class SunValue : MonoBehaviour
     /// Guards against a double credit when a click and the delayed Invoke both fire.
     /// </summary>
     private bool collected = false;    // 是否已经被收集
-    private AudioManager audioSource;
+    private AudioManager audioManager;
 
     void Start()
     {
@@ -30,7 +30,7 @@ public class SunValue : MonoBehaviour
         {
             Debug.LogError("SunValueManager not found in the scene.");
         }
-        audioSource = AudioManager.Instance;
+        audioManager = AudioManager.Instance;
         // 在指定时间后收集阳光值
         Invoke("CollectSun", collectDelay);
     }
@@ -51,9 +51,9 @@ public class SunValue : MonoBehaviour
             collected = true;
 
             // 播放收集音效
-            if (audioSource != null && collectSound != null)
+            if (audioManager != null && collectSound != null)
             {
-                audioSource.PlaySound(collectSound);
+                audioManager.PlaySound(collectSound);
             }
 
             // 增加阳光值

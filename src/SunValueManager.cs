@@ -20,7 +20,7 @@ public class SunValueManager : MonoBehaviour
     public GameObject spawnParticleEffect;
 
     private List<GameObject> instantiatedPrefabs = new List<GameObject>();
-    private AudioManager audioSource;
+    private AudioManager audioManager;
     /// <summary>
     /// Sized to five here but replaced in Start with one entry per spawn point, so it lines up with
     /// spawnPoints.
@@ -78,7 +78,7 @@ public class SunValueManager : MonoBehaviour
 
     void Start()
     {
-        // The method returns before audioSource and hasUpgraded are set, so later spawns would
+        // The method returns before audioManager and hasUpgraded are set, so later spawns would
         // work on unset state.
         if (scoreText == null || sunflowerPrefab == null || twinSunflowerPrefab == null || spawnPoints.Length == 0 || levelText == null || experienceText == null)
         {
@@ -89,7 +89,7 @@ public class SunValueManager : MonoBehaviour
         scoreText.text = totalValue.ToString();
         levelText.text = $"{currentLevel}";
         UpdateExperienceText();
-        audioSource = AudioManager.Instance;
+        audioManager = AudioManager.Instance;
 
         // Rebuilt from spawnPoints.Length so that every index UpdatePrefabs visits has an upgrade
         // flag.
@@ -247,7 +247,7 @@ public class SunValueManager : MonoBehaviour
 
             if (spawnSound != null)
             {
-                audioSource.PlaySound(spawnSound);
+                audioManager.PlaySound(spawnSound);
             }
             if (spawnParticleEffect != null)
             {
@@ -273,7 +273,7 @@ public class SunValueManager : MonoBehaviour
 
             if (spawnSound != null)
             {
-                audioSource.PlaySound(spawnSound);
+                audioManager.PlaySound(spawnSound);
             }
             if (spawnParticleEffect != null)
             {
@@ -294,7 +294,7 @@ public class SunValueManager : MonoBehaviour
 
             if (spawnSound != null)
             {
-                audioSource.PlaySound(spawnSound);
+                audioManager.PlaySound(spawnSound);
             }
             if (spawnParticleEffect != null)
             {
@@ -315,7 +315,7 @@ public class SunValueManager : MonoBehaviour
             instantiatedPrefabs.RemoveAt(instantiatedPrefabs.Count - 1);
             if (destroySound != null)
             {
-                audioSource.PlaySound(destroySound);
+                audioManager.PlaySound(destroySound);
             }
             Destroy(go);
         }

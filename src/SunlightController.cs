@@ -28,8 +28,8 @@ public class SunlightController : MonoBehaviour
     /// <summary>
     /// Only stores the value. It takes effect only when called before this component's Start runs.
     /// </summary>
-    internal void StartDestroyTimer(float v)
+    internal void StartDestroyTimer(float seconds)
     {
-        lifetime = v;
+        lifetime = seconds;
     }
 }

@@ -9,11 +9,11 @@ public class UIChang : MonoBehaviour
 {
     public List<GameObject> uiElements;
 
-    private PlantingSystem panelManager;
+    private PlantingSystem plantingSystem;
 
     void Start()
     {
-        panelManager = GetComponent<PlantingSystem>();
+        plantingSystem = GetComponent<PlantingSystem>();
     }
 
     void Update()
@@ -39,27 +39,27 @@ public class UIChang : MonoBehaviour
         // the next Update.
         if (anyUIActive)
         {
-            DisablePanelManager();
+            DisablePlantingSystem();
         }
         else
         {
-            EnablePanelManager();
+            EnablePlantingSystem();
         }
     }
 
-    private void DisablePanelManager()
+    private void DisablePlantingSystem()
     {
-        if (panelManager != null)
+        if (plantingSystem != null)
         {
-            panelManager.enabled = false;
+            plantingSystem.enabled = false;
         }
     }
 
-    private void EnablePanelManager()
+    private void EnablePlantingSystem()
     {
-        if (panelManager != null)
+        if (plantingSystem != null)
         {
-            panelManager.enabled = true;
+            plantingSystem.enabled = true;
         }
     }
 }

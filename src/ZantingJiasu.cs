@@ -10,7 +10,7 @@ public class ZantingJiasu : MonoBehaviour
     public Toggle pauseToggle;       // 暂停的Toggle
     public Toggle fastForwardToggle; // 加速的Toggle
 
-    private bool isPaused = false;   // 游戏是否暂停
+    private bool isSlowed = false;   // 游戏是否暂停
     private bool isFastForward = false; // 游戏是否加速
 
     void Start()
@@ -18,7 +18,7 @@ public class ZantingJiasu : MonoBehaviour
         // 初始化Toggle的事件监听
         if (pauseToggle != null)
         {
-            pauseToggle.onValueChanged.AddListener(OnPauseToggleChanged);
+            pauseToggle.onValueChanged.AddListener(OnSlowToggleChanged);
         }
 
         if (fastForwardToggle != null)
@@ -28,9 +28,9 @@ public class ZantingJiasu : MonoBehaviour
     }
 
     // 暂停Toggle改变时的回调方法
-    private void OnPauseToggleChanged(bool isOn)
+    private void OnSlowToggleChanged(bool isOn)
     {
-        isPaused = isOn;  // 更新暂停状态
+        isSlowed = isOn;  // 更新暂停状态
         UpdateTimeScale();  // 更新游戏时间比例
     }
 
@@ -46,7 +46,7 @@ public class ZantingJiasu : MonoBehaviour
     {
         // Pause wins over fast-forward and sets 0.25. Unpausing restores 2 or 1 from the
         // fast-forward flag.
-        if (isPaused)
+        if (isSlowed)
         {
             Time.timeScale = 0.25f;  // 暂停游戏
         }
