@@ -27,14 +27,14 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// must match the operator's signature: two operands, then the Boolean result. A
 			// mismatch would keep an instantiation the graph never asks for. The MethodInfo is
 			// null because this instance does no real work.
-			var InvokerStatic0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
 			// This call, with the target and both operands, references the Invoke form that takes
 			// typed arguments. The target is null because the operator is static.
-			InvokerStatic0.Invoke( null, left , right );
+			invoker.Invoke( null, left , right );
 			// This call passes only the target, so the other Invoke form is compiled for the same
 			// instantiation too. The statements can appear in any order: each one only has to be
 			// present.
-			InvokerStatic0.Invoke( null );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -45,9 +45,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// This is the same pattern for the != operator. With two null operands the result
 			// would be false, the inverse of the equality stub.
 			System.Boolean result = left != right;
-			var InvokerStatic1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic1.Invoke( null, left , right );
-			InvokerStatic1.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -63,11 +63,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// There are two type arguments, one operand and the Boolean result. This makes it a
 			// different instantiation from the one the equality stubs use, so it needs its own
 			// stub.
-			var InvokerStatic2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic2.Invoke( null, value );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
 			// The target-only Invoke form is referenced here too, so the conversion keeps both
 			// call forms, just like the comparison operators.
-			InvokerStatic2.Invoke( null );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -76,9 +76,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic3.Invoke( null, left , right );
-			InvokerStatic3.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -87,9 +87,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic4.Invoke( null, left , right );
-			InvokerStatic4.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -97,9 +97,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic5.Invoke( null, value );
-			InvokerStatic5.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -108,9 +108,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic6.Invoke( null, left , right );
-			InvokerStatic6.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -119,9 +119,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic7.Invoke( null, left , right );
-			InvokerStatic7.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -129,9 +129,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic8 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic8.Invoke( null, value );
-			InvokerStatic8.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -140,9 +140,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic9.Invoke( null, left , right );
-			InvokerStatic9.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -151,9 +151,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic10.Invoke( null, left , right );
-			InvokerStatic10.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -161,9 +161,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic11 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic11.Invoke( null, value );
-			InvokerStatic11.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -172,9 +172,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic12.Invoke( null, left , right );
-			InvokerStatic12.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -183,9 +183,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic13.Invoke( null, left , right );
-			InvokerStatic13.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -193,9 +193,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic14 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic14.Invoke( null, value );
-			InvokerStatic14.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -204,9 +204,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic15.Invoke( null, left , right );
-			InvokerStatic15.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -215,9 +215,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic16.Invoke( null, left , right );
-			InvokerStatic16.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -225,9 +225,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic17 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic17.Invoke( null, value );
-			InvokerStatic17.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -236,9 +236,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic18.Invoke( null, left , right );
-			InvokerStatic18.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -247,9 +247,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic19.Invoke( null, left , right );
-			InvokerStatic19.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -257,9 +257,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic20 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic20.Invoke( null, value );
-			InvokerStatic20.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -268,9 +268,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic21.Invoke( null, left , right );
-			InvokerStatic21.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -279,9 +279,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic22.Invoke( null, left , right );
-			InvokerStatic22.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -289,9 +289,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic23 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic23.Invoke( null, value );
-			InvokerStatic23.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -300,9 +300,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic24.Invoke( null, left , right );
-			InvokerStatic24.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -311,9 +311,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic25.Invoke( null, left , right );
-			InvokerStatic25.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -321,9 +321,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic26 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic26.Invoke( null, value );
-			InvokerStatic26.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -332,9 +332,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic27.Invoke( null, left , right );
-			InvokerStatic27.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -343,9 +343,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic28.Invoke( null, left , right );
-			InvokerStatic28.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -353,9 +353,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic29 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic29.Invoke( null, value );
-			InvokerStatic29.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -364,9 +364,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic30.Invoke( null, left , right );
-			InvokerStatic30.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -375,9 +375,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic31.Invoke( null, left , right );
-			InvokerStatic31.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -385,9 +385,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic32 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic32.Invoke( null, value );
-			InvokerStatic32.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -396,9 +396,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic33.Invoke( null, left , right );
-			InvokerStatic33.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -407,9 +407,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic34.Invoke( null, left , right );
-			InvokerStatic34.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		/// <summary>
@@ -422,9 +422,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic35.Invoke( null, value );
-			InvokerStatic35.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -433,9 +433,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic36.Invoke( null, left , right );
-			InvokerStatic36.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -444,9 +444,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic37.Invoke( null, left , right );
-			InvokerStatic37.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -454,9 +454,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic38 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic38.Invoke( null, value );
-			InvokerStatic38.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -465,9 +465,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic39.Invoke( null, left , right );
-			InvokerStatic39.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -476,9 +476,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic40.Invoke( null, left , right );
-			InvokerStatic40.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -486,9 +486,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic41 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic41.Invoke( null, value );
-			InvokerStatic41.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -497,9 +497,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic42.Invoke( null, left , right );
-			InvokerStatic42.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -508,9 +508,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic43.Invoke( null, left , right );
-			InvokerStatic43.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -518,9 +518,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic44 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic44.Invoke( null, value );
-			InvokerStatic44.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -529,9 +529,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic45.Invoke( null, left , right );
-			InvokerStatic45.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -540,9 +540,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic46.Invoke( null, left , right );
-			InvokerStatic46.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		/// <summary>
@@ -554,9 +554,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic47 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic47.Invoke( null, value );
-			InvokerStatic47.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -565,9 +565,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic48.Invoke( null, left , right );
-			InvokerStatic48.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -576,9 +576,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic49.Invoke( null, left , right );
-			InvokerStatic49.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -586,9 +586,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic50 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic50.Invoke( null, value );
-			InvokerStatic50.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -597,9 +597,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic51.Invoke( null, left , right );
-			InvokerStatic51.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -608,9 +608,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic52.Invoke( null, left , right );
-			InvokerStatic52.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -618,9 +618,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic53 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic53.Invoke( null, value );
-			InvokerStatic53.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -629,9 +629,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic54.Invoke( null, left , right );
-			InvokerStatic54.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -640,9 +640,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic55.Invoke( null, left , right );
-			InvokerStatic55.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -650,9 +650,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic56 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic56.Invoke( null, value );
-			InvokerStatic56.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -661,9 +661,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left == right;
-			var InvokerStatic57 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic57.Invoke( null, left , right );
-			InvokerStatic57.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -672,23 +672,19 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
 			System.Boolean result = left != right;
-			var InvokerStatic58 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic58.Invoke( null, left , right );
-			InvokerStatic58.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, left , right );
+			invoker.Invoke( null );
 		}
 		
-		/// <summary>
-		/// The numeric suffix on each invoker local only separates the generated names. It counts
-		/// up across the class and has no effect at runtime.
-		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_Benchmark01_UGUI_op_Implicit( ) {
 
 			UnityEngine.Object value = default(UnityEngine.Object);
 			System.Boolean result = value;
-			var InvokerStatic59 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
-			InvokerStatic59.Invoke( null, value );
-			InvokerStatic59.Invoke( null );
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>( default(System.Reflection.MethodInfo) );
+			invoker.Invoke( null, value );
+			invoker.Invoke( null );
 		}
 	}
 }

@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		/// </summary>
 		[Preserve] public static void TriggerToKillZombie_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		/// <summary>
@@ -27,7 +27,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		/// </summary>
 		[Preserve] public static void TriggerToKillZombie_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		/// <summary>
@@ -39,7 +39,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		/// </summary>
 		[Preserve] public static void Zombie_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		/// <summary>
@@ -49,27 +49,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		/// </summary>
 		[Preserve] public static void Zombie_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void Zombie_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void ZombieArmor_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		[Preserve] public static void ZombieArmor_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void ZombieArmor_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		/// <summary>
@@ -78,17 +78,17 @@ namespace Unity.VisualScripting.Generated.Aot
 		/// </summary>
 		[Preserve] public static void ZombieAttack_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		[Preserve] public static void ZombieAttack_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void ZombieAttack_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		/// <summary>
@@ -97,92 +97,92 @@ namespace Unity.VisualScripting.Generated.Aot
 		/// </summary>
 		[Preserve] public static void ZombieHealth_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		[Preserve] public static void ZombieHealth_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void ZombieHealth_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void Card_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		[Preserve] public static void Card_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void Card_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void PlantManager_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		[Preserve] public static void PlantManager_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void PlantManager_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void RefreshHandler_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		[Preserve] public static void RefreshHandler_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void RefreshHandler_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void Cuih_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		[Preserve] public static void Cuih_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void Cuih_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void LineProjectile_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		[Preserve] public static void LineProjectile_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void LineProjectile_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		/// <summary>
@@ -191,82 +191,82 @@ namespace Unity.VisualScripting.Generated.Aot
 		/// </summary>
 		[Preserve] public static void Projectile_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		[Preserve] public static void Projectile_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void Projectile_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void RandomProjectileSound_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		[Preserve] public static void RandomProjectileSound_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void RandomProjectileSound_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void Shilihua_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		[Preserve] public static void Shilihua_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void Shilihua_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void EnhancementManager_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		[Preserve] public static void EnhancementManager_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void EnhancementManager_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void BulletGenerator_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		[Preserve] public static void BulletGenerator_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void BulletGenerator_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void Plant_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		/// <summary>
@@ -276,72 +276,72 @@ namespace Unity.VisualScripting.Generated.Aot
 		/// </summary>
 		[Preserve] public static void Plant_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void Plant_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void PlantAttack_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		[Preserve] public static void PlantAttack_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void PlantAttack_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void PlantHealth_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		[Preserve] public static void PlantHealth_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void PlantHealth_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void PlantsJ_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		[Preserve] public static void PlantsJ_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void PlantsJ_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void Plantsx_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 		[Preserve] public static void Plantsx_op_Equality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a == b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a == b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		[Preserve] public static void Plantsx_op_Inequality()
 		{
-			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var r0 = (a != b); }
+			{ UnityEngine.Object a = null; UnityEngine.Object b = null; var result = (a != b); }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); inv.Invoke(null, default, default); inv.Invoke(null); }
 		}
 		/// <summary>
@@ -350,7 +350,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		/// </summary>
 		[Preserve] public static void SjplantManager_op_Implicit()
 		{
-			{ UnityEngine.Object a = null; var r0 = (bool)a; }
+			{ UnityEngine.Object a = null; var result = (bool)a; }
 			{ var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); inv.Invoke(null, default(object)); inv.Invoke(null); }
 		}
 	}
