@@ -26,8 +26,8 @@ public class BondZz : MonoBehaviour, IBondEffect
         // 检查植物身上是否已存在层级，如果已经有了，先移除已有层级的效果
         if (plantEffects.ContainsKey(plant))
         {
-            // The old bonus is subtracted and its entry dropped before the new one is added; without
-            // this, each reapply would stack another bonus on the plant.
+            // The old bonus is subtracted and its entry dropped before the new one is added (none at
+            // level 0); without this, each reapply would stack another bonus on the plant.
             var currentBond = plantEffects[plant];
             int oldLevel = currentBond.level;
             RemoveEffect(plant, oldLevel);  // 移除已有的层级效果
@@ -69,14 +69,6 @@ public class BondZz : MonoBehaviour, IBondEffect
                 // 使用层级字典保存当前植物的层级和加成值
                 plantEffects[plant] = (bondLevel, criticalRate, criticalDamageMultiplier); // 更新字典，当前植物的层级及对应的参数
             }
-        }
-        else
-        {
-            // 如果层级为0，表示需要清除层级效果
-            RemoveEffect(plant, bondLevel);  // 移除层级效果
-            // The prior bonus was already subtracted and its entry dropped above, so this call finds
-            // nothing left to remove.
-            plantEffects.Remove(plant);  // 从字典中清除该植物
         }
     }
 

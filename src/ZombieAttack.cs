@@ -45,18 +45,6 @@ public class ZombieAttack : MonoBehaviour
         // Perform an overlap box detection within the range
         Collider2D[] hits = Physics2D.OverlapBoxAll(detectionPosition, detectionSize, 0f);
 
-        // The zombie's own collider counts as a hit, so this empty-hits branch may seldom run; the
-        // attack also stops after the loop when no plant is found.
-        if (hits.Length == 0)
-        {
-            // Clear target if no plants are found
-            if (targetPlant != null)
-            {
-                StopAttack();
-                targetPlant = null;
-            }
-        }
-
         foreach (var hit in hits)
         {
             if (hit.gameObject.CompareTag("Plant"))
